@@ -1,0 +1,43 @@
+/*
+ * Wraps a native canvas object as an AnyObject, keeping its own pointer beside the upcast one the
+ * base holds. Disposal follows the same owning/non-owning rule as the interface wrappers.
+ */
+namespace Briroza.Engine {
+
+public class CanvasObject : AnyObject {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  public CanvasObject(nint cPtr, bool cMemoryOwn) : base(BrirozaEnginePINVOKE.CanvasObject_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  public static System.Runtime.InteropServices.HandleRef getCPtr(CanvasObject obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new System.MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  /// <summary>
+  /// Returns AnyObject's class description, not a canvas-specific one, as that is the only call
+  /// made here.
+  /// </summary>
+  public static AnyObjectDescription ClassObjectDescription {
+    get {
+      return AnyObject.__classGetObjectDescription();
+    }
+  }
+
+}
+
+}
