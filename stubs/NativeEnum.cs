@@ -1,0 +1,51 @@
+/*
+ * Stands in for the native engine libraries: the one generic helper behind every enum converter
+ * and enum description entry. Members are walked in declaration order; names cross as UTF-8.
+ */
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
+
+namespace Briroza.Engine {
+
+/// <summary>The stand-in's description of one enumeration, behind every *EnumDescription.</summary>
+internal class NativeEnumDescription {
+  public readonly Type EnumType;
+  public readonly Func<int, string> Name, DisplayName;
+
+  public NativeEnumDescription(Type enumType, Func<int, string> name, Func<int, string> displayName) {
+    EnumType = enumType;
+    Name = name;
+    DisplayName = displayName;
+  }
+}
+
+internal static class NativeEnum<T> where T : struct, Enum {
+  private static readonly T[] values = typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (T)f.GetValue(null)).ToArray();
+  private static readonly NativeEnumDescription description = new NativeEnumDescription(typeof(T), Name, DisplayName);
+
+  public static ulong ValueCount { get { return (ulong)values.Length; } }
+
+  public static int IndexToValue(ulong index) { return index < (ulong)values.Length ? (int)Convert.ToInt64(values[index]) : 0; }
+
+  public static string Name(int value) { return ((T)Enum.ToObject(typeof(T), value)).ToString(); }
+
+  public static string DisplayName(int value) { return Regex.Replace(Name(value), "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " "); }
+
+  public static IntPtr ToString(int value, bool callerFrees) { return callerFrees ? NativeStrings.Owned(Name(value)) : NativeStrings.Kept(Name(value)); }
+
+  public static IntPtr ToDisplayString(int value, bool callerFrees) { return callerFrees ? NativeStrings.Owned(DisplayName(value)) : NativeStrings.Kept(DisplayName(value)); }
+
+  public static int ToValue(HandleRef name) {
+    string s = NativeStrings.In(name);
+    if (s != null && Enum.TryParse(s, false, out T value) && !long.TryParse(s, out _)) return (int)Convert.ToInt64(value);
+    NativePending.Set(new ArgumentException("'" + s + "' is not a value of " + typeof(T).Name));
+    return 0;
+  }
+
+  public static IntPtr Description { get { return NativeHandles.Of(description); } }
+}
+
+}
