@@ -1,6 +1,6 @@
 /*
  * Stands in for the native engine libraries: the common value entries of BrirozaCommonPINVOKE
- * (Uuid, Url, FileSystemPath, Error). Uuids are Guids; a Url is parsed by System.Uri into its
+ * (Uuid, Url, FileSystemPath, Error, Integer2/3/4, StringBool, TObject). Uuids are Guids; a Url is parsed by System.Uri into its
  * parts and rebuilt from them; an Error keeps the messages that failing calls report through it
  * and the place DeclareError recorded. Other stand-in files build these through the same classes.
  */
@@ -86,6 +86,18 @@ internal class NativeError {
   }
 }
 
+/// <summary>The value of an Integer2, Integer3 or Integer4; the smaller ones leave the rest zero.</summary>
+internal class NativeInteger {
+  public int X, Y, Z, W;
+  public static NativeInteger Of(HandleRef h) { return NativeHandles.Get<NativeInteger>(h); }
+  public static IntPtr New(int x, int y, int z, int w) { return NativeHandles.Of(new NativeInteger { X = x, Y = y, Z = z, W = w }); }
+}
+
+internal class NativeStringBool {
+  public string S;
+  public bool B;
+}
+
 internal static partial class BrirozaCommonPINVOKE {
   public static IntPtr new_Uuid__SWIG_0() { return NativeHandles.Of(new NativeUuid(Guid.NewGuid())); }
   public static IntPtr new_Uuid__SWIG_1(HandleRef s) {
@@ -136,6 +148,44 @@ internal static partial class BrirozaCommonPINVOKE {
   public static IntPtr Error_ToStringWithPrefix(HandleRef self, HandleRef prefix) { return NativeStrings.Owned(Error(self).Text(NativeStrings.In(prefix) ?? "")); }
   public static IntPtr Error_FormatLastErrorMessage(HandleRef self) { return NativeStrings.Owned(Error(self).Last(false)); }
   public static IntPtr Error_FormatLastNonEmptyErrorMessage(HandleRef self) { return NativeStrings.Owned(Error(self).Last(true)); }
+
+  public static IntPtr new_Integer2__SWIG_0() { return NativeInteger.New(0, 0, 0, 0); }
+  public static IntPtr new_Integer2__SWIG_1(int x, int y) { return NativeInteger.New(x, y, 0, 0); }
+  public static void delete_Integer2(HandleRef self) { NativeHandles.Forget(self); }
+  public static int Integer2___getX(HandleRef self) { return NativeInteger.Of(self).X; }
+  public static void Integer2___setX(HandleRef self, int v) { NativeInteger.Of(self).X = v; }
+  public static int Integer2___getY(HandleRef self) { return NativeInteger.Of(self).Y; }
+  public static void Integer2___setY(HandleRef self, int v) { NativeInteger.Of(self).Y = v; }
+  public static IntPtr new_Integer3__SWIG_0() { return NativeInteger.New(0, 0, 0, 0); }
+  public static IntPtr new_Integer3__SWIG_1(int x, int y, int z) { return NativeInteger.New(x, y, z, 0); }
+  public static void delete_Integer3(HandleRef self) { NativeHandles.Forget(self); }
+  public static int Integer3___getX(HandleRef self) { return NativeInteger.Of(self).X; }
+  public static void Integer3___setX(HandleRef self, int v) { NativeInteger.Of(self).X = v; }
+  public static int Integer3___getY(HandleRef self) { return NativeInteger.Of(self).Y; }
+  public static void Integer3___setY(HandleRef self, int v) { NativeInteger.Of(self).Y = v; }
+  public static int Integer3___getZ(HandleRef self) { return NativeInteger.Of(self).Z; }
+  public static void Integer3___setZ(HandleRef self, int v) { NativeInteger.Of(self).Z = v; }
+  public static IntPtr new_Integer4__SWIG_0() { return NativeInteger.New(0, 0, 0, 0); }
+  public static IntPtr new_Integer4__SWIG_1(int x, int y, int z, int w) { return NativeInteger.New(x, y, z, w); }
+  public static void delete_Integer4(HandleRef self) { NativeHandles.Forget(self); }
+  public static int Integer4___getX(HandleRef self) { return NativeInteger.Of(self).X; }
+  public static void Integer4___setX(HandleRef self, int v) { NativeInteger.Of(self).X = v; }
+  public static int Integer4___getY(HandleRef self) { return NativeInteger.Of(self).Y; }
+  public static void Integer4___setY(HandleRef self, int v) { NativeInteger.Of(self).Y = v; }
+  public static int Integer4___getZ(HandleRef self) { return NativeInteger.Of(self).Z; }
+  public static void Integer4___setZ(HandleRef self, int v) { NativeInteger.Of(self).Z = v; }
+  public static int Integer4___getW(HandleRef self) { return NativeInteger.Of(self).W; }
+  public static void Integer4___setW(HandleRef self, int v) { NativeInteger.Of(self).W = v; }
+
+  public static IntPtr new_StringBool__SWIG_0() { return NativeHandles.Of(new NativeStringBool { S = "" }); }
+  public static IntPtr new_StringBool__SWIG_1(string s, bool b) { return NativeHandles.Of(new NativeStringBool { S = s, B = b }); }
+  public static void delete_StringBool(HandleRef self) { NativeHandles.Forget(self); }
+  public static string StringBool___getString(HandleRef self) { return NativeHandles.Get<NativeStringBool>(self).S; }
+  public static void StringBool___setString(HandleRef self, string s) { NativeHandles.Get<NativeStringBool>(self).S = s; }
+  public static bool StringBool___getBoolean(HandleRef self) { return NativeHandles.Get<NativeStringBool>(self).B; }
+  public static void StringBool___setBoolean(HandleRef self, bool b) { NativeHandles.Get<NativeStringBool>(self).B = b; }
+
+  public static void delete_TObject(HandleRef self) { NativeHandles.Forget(self); }
 }
 
 }

@@ -1,6 +1,8 @@
 /*
  * Stands in for the native engine libraries: the one generic helper behind every enum converter
  * and enum description entry. Members are walked in declaration order; names cross as UTF-8.
+ * The table of every enumeration with a description is what the description database and the
+ * alias and enumerant indexing entries read.
  */
 using System;
 using System.Linq;
@@ -14,6 +16,7 @@ namespace Briroza.Engine {
 internal class NativeEnumDescription {
   public readonly Type EnumType;
   public readonly Func<int, string> Name, DisplayName;
+  public readonly Guid ID = Guid.NewGuid();
 
   public NativeEnumDescription(Type enumType, Func<int, string> name, Func<int, string> displayName) {
     EnumType = enumType;
@@ -46,6 +49,19 @@ internal static class NativeEnum<T> where T : struct, Enum {
   }
 
   public static IntPtr Description { get { return NativeHandles.Of(description); } }
+}
+
+/// <summary>Every enumeration that has an *EnumDescription class, in name order.</summary>
+internal static class NativeEnumTable {
+  public static readonly object Database = new object();
+  public static readonly Type[] Types = typeof(NativeEnumTable).Assembly.GetTypes().Where(t => t.IsEnum && t.Assembly.GetType(t.FullName + "EnumDescription") != null).OrderBy(t => t.Name, StringComparer.Ordinal).ToArray();
+
+  public static Type ByName(string name) { return Types.FirstOrDefault(t => t.Name == name); }
+
+  public static NativeEnumDescription Description(Type t) { return NativeHandles.Get<NativeEnumDescription>((IntPtr)typeof(NativeEnum<>).MakeGenericType(t).GetProperty("Description").GetValue(null)); }
+
+  /// <summary>The enumerant names in declaration order, the order of the converters' indexes.</summary>
+  public static string[] Enumerants(Type t) { return t.GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => f.Name).ToArray(); }
 }
 
 }

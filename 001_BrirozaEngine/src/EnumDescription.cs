@@ -39,6 +39,22 @@ public class EnumDescription : IDisposable {
     }
   }
 
+  public Uuid ID { get {
+      return __getID();
+    } }
+  public Uuid __getID() {
+    Uuid ret = new Uuid(BrirozaCommonPINVOKE.EnumDescription___getID(swigCPtr), true);
+    return ret;
+  }
+
+  public static EnumDescriptionDatabase Database { get {
+      return __getDatabase();
+    } }
+  public static EnumDescriptionDatabase __getDatabase() {
+    EnumDescriptionDatabase ret = new EnumDescriptionDatabase(BrirozaCommonPINVOKE.EnumDescription___getDatabase(), false);
+    return ret;
+  }
+
   public override bool Equals(System.Object otherObject) {
     EnumDescription other = otherObject as EnumDescription;
     return other != null && swigCPtr.Handle == other.swigCPtr.Handle;
