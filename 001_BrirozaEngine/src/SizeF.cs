@@ -1,0 +1,13 @@
+/*
+ * A size of float width and height.
+ */
+namespace Briroza.Engine {
+
+public record struct SizeF {
+  public float width;
+  public float height;
+
+  public SizeF(float width, float height) { this.width = width; this.height = height; }
+}
+
+}

@@ -1,0 +1,14 @@
+/*
+ * The type of a variable's value: its ValueType and, for object references and enums, the subtype
+ * that names the object class or enum.
+ */
+namespace Briroza.Engine {
+
+public record struct ValueTypeVariant {
+  public ValueType type;
+  public uint subtype;
+
+  public ValueTypeVariant(ValueType type, uint subtype) { this.type = type; this.subtype = subtype; }
+}
+
+}

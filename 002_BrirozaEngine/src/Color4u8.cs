@@ -1,0 +1,19 @@
+/*
+ * A colour of four bytes, red, green, blue and alpha from 0 to 255, copied by value out of native memory.
+ */
+namespace Briroza.Engine {
+
+public record struct Color4u8 {
+  public byte r;
+  public byte g;
+  public byte b;
+  public byte a;
+
+  public Color4u8(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+
+  public static void Color4u8deleteInstance(long cPtr) {
+    BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
+  }
+}
+
+}

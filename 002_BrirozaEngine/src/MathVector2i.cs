@@ -1,0 +1,18 @@
+/*
+ * A vector of 2 integer components, copied by value out of native memory; equality compares
+ * each component exactly.
+ */
+namespace Briroza.Engine {
+
+public record struct MathVector2i {
+  public int x;
+  public int y;
+
+  public MathVector2i(int x, int y) { this.x = x; this.y = y; }
+
+  public static void MathVector2ideleteInstance(long cPtr) {
+    BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
+  }
+}
+
+}
