@@ -115,6 +115,23 @@ public partial class PathPrimitive : IDisposable {
     return gc_ret;
   }
 
+  public static PathPrimitive __makeLine(MathVector2 p1, MathVector2 p2) {
+    PathPrimitive ret = new PathPrimitive(BrirozaEnginePINVOKE.PathPrimitive___makeLine(p1, p2), true);
+    return ret;
+  }
+
+  public void __rotate(Angle angle) {
+    BrirozaEnginePINVOKE.PathPrimitive___rotate(swigCPtr, angle);
+  }
+
+  public void __rotateAbout(Angle angle, MathVector2 centerOfRotation) {
+    BrirozaEnginePINVOKE.PathPrimitive___rotateAbout(swigCPtr, angle, centerOfRotation);
+  }
+
+  public void __scaleAbout(float sx, float sy, MathVector2 pt) {
+    BrirozaEnginePINVOKE.PathPrimitive___scaleAbout(swigCPtr, sx, sy, pt);
+  }
+
   public static PathPrimitive MakeLine(MathVector2 p1, MathVector2 p2) {
       // Forwards to __makeLine, so the returned wrapper carries whatever ownership that call gives
       // it.
