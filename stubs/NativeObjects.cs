@@ -9,12 +9,42 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace Briroza.Engine {
 
 internal class NativeObject {
   public string Name = "";
+  public Guid ID = Guid.NewGuid();
   public NativeObjectManager Manager;
+  public readonly NativeObjectDescription Description;
+
+  public NativeObject() { Description = NativeTypes.OfStandIn(GetType()); }
+
+  public NativeObject(NativeObjectDescription description) { Description = description; }
+
+  /// <summary>A copy with its own ID and no manager; lists and cloneable values are copied too.</summary>
+  public NativeObject Clone() {
+    NativeObject copy = (NativeObject)MemberwiseClone();
+    copy.Restore(Snapshot());
+    copy.ID = Guid.NewGuid();
+    copy.Manager = null;
+    return copy;
+  }
+
+  /// <summary>The naming rules: empty, same, used by another object of the manager (or its best name).</summary>
+  public AnyObjectSetObjectNameResult SetName(string name, AnyObjectSetNameFlag flags) {
+    if (string.IsNullOrEmpty(name)) return AnyObjectSetObjectNameResult.NameEmpty;
+    if (name == Name) return AnyObjectSetObjectNameResult.SameName;
+    if (Manager == null || Manager.ByName(name) == null) {
+      Name = name;
+      return AnyObjectSetObjectNameResult.Success;
+    }
+    if ((flags & AnyObjectSetNameFlag.UseBestName) == 0) return AnyObjectSetObjectNameResult.NameAlreadyUsed;
+    Name = Manager.BestName(name, this);
+    return AnyObjectSetObjectNameResult.UsedBestName;
+  }
 
   /// <summary>The field values of this object, lists and cloneable values copied.</summary>
   public Dictionary<FieldInfo, object> Snapshot() {
@@ -49,10 +79,43 @@ internal class NativeObjectManager {
 
   public NativeObjectManager() { Undo = new NativeUndoManager(this); }
 
+  public uint ReadDataVersion, OriginalDataVersion;
+  public object AssetManager;
+
   public T Add<T>(T o) where T : NativeObject {
     o.Manager = this;
     Objects.Add(o);
     return o;
+  }
+
+  public NativeObject ByName(string name) { return Objects.FirstOrDefault(o => o.Name == name); }
+
+  public NativeObject ByID(Guid id) { return Objects.FirstOrDefault(o => o.ID == id); }
+
+  /// <summary>
+  /// The name itself when no other object has it, else its stem (without a trailing number) with the
+  /// first free number from 2.
+  /// </summary>
+  public string BestName(string name, NativeObject renamed = null) {
+    Func<string, bool> free = s => Objects.All(o => o == renamed || o.Name != s);
+    if (free(name)) return name;
+    string stem = name.TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9').TrimEnd();
+    if (stem.Length == 0) stem = name;
+    for (int n = 2; ; n++) if (free(stem + " " + n)) return stem + " " + n;
+  }
+
+  /// <summary>A new object of the description, named after its creation name; null for an abstract one.</summary>
+  public NativeObject Create(NativeObjectDescription d) {
+    if (d == null || d.IsAbstract) return null;
+    NativeObject o = d.StandIn == typeof(NativeObject) ? new NativeObject(d) : (NativeObject)Activator.CreateInstance(d.StandIn, true);
+    o.Name = BestName(d.CreationName);
+    return Add(o);
+  }
+
+  public NativeObject CloneObject(NativeObject source) {
+    NativeObject o = source.Clone();
+    o.Name = BestName(source.Name);
+    return Add(o);
   }
 
   /// <summary>The manager's objects in order, each with its field values.</summary>
@@ -69,18 +132,31 @@ internal class NativeObjectManager {
   }
 }
 
-/// <summary>One open action context: the state its manager had when it opened.</summary>
+/// <summary>
+/// One open action context: the state its manager had when it opened. Closing it (the wrapper's
+/// delete) commits an auto-commit context and cancels any other that is still open. A context with
+/// no undo manager records nothing.
+/// </summary>
 internal class NativeUndoContext {
   public readonly NativeUndoManager Undo;
   public readonly string Title;
   public readonly List<(NativeObject Object, Dictionary<FieldInfo, object> Fields)> Before;
+  public readonly bool CommitOnClose;
   public bool Closed;
 
-  public NativeUndoContext(NativeUndoManager undo, string title) {
+  public NativeUndoContext(NativeUndoManager undo, string title, bool commitOnClose) {
     Undo = undo;
     Title = title;
-    Before = undo.Manager.Snapshot();
+    CommitOnClose = commitOnClose;
+    Before = undo?.Manager.Snapshot();
+    Closed = undo == null;
   }
+
+  public void Commit() { Undo?.Commit(this); }
+
+  public void Cancel() { Undo?.Cancel(this); }
+
+  public void Close() { if (CommitOnClose) Commit(); else Cancel(); }
 }
 
 internal class NativeUndoManager {
@@ -96,9 +172,9 @@ internal class NativeUndoManager {
 
   public NativeUndoManager(NativeObjectManager manager) { Manager = manager; }
 
-  public NativeUndoContext Open(string title) {
+  public NativeUndoContext Open(string title, bool commitOnClose) {
     open++;
-    return new NativeUndoContext(this, title);
+    return new NativeUndoContext(this, title, commitOnClose);
   }
 
   /// <summary>The outermost context records a step; a nested one folds into it.</summary>
@@ -135,6 +211,97 @@ internal class NativeUndoManager {
     Done.Add(step);
     return true;
   }
+}
+
+/// <summary>
+/// Declares the wrapper object class a stand-in class models and the interfaces its objects have
+/// besides AnyObjectInterface and the class's namesake (CanvasObject has CanvasInterface):
+///   [NativeClass(typeof(CanvasObject), typeof(BackgroundInterface))]
+///   internal class NativeCanvas : NativeObject { ... }
+/// Its objects then carry CanvasObject's description, so AnyObject.GetInterface finds each of those
+/// interfaces. CreateObject makes a stand-in class through its parameterless constructor; a class
+/// with no stand-in class is made as a plain NativeObject.
+/// </summary>
+[AttributeUsage(AttributeTargets.Class)]
+internal class NativeClassAttribute : Attribute {
+  public readonly Type ObjectClass;
+  public readonly Type[] Interfaces;
+
+  public NativeClassAttribute(Type objectClass, params Type[] interfaces) {
+    ObjectClass = objectClass;
+    Interfaces = interfaces;
+  }
+}
+
+internal class NativeDescription : NativeTypeMetadata {
+  public Guid ID;
+}
+
+internal class NativeInterfaceDescription : NativeDescription {
+}
+
+internal class NativeObjectDescription : NativeDescription {
+  public NativeObjectDescription Superclass;
+  public bool IsPublic, IsAbstract;
+  public string CreationName;
+  public Type StandIn = typeof(NativeObject);
+  /// <summary>The interfaces its objects have, the one that names the class first.</summary>
+  public readonly List<NativeInterfaceDescription> Interfaces = new List<NativeInterfaceDescription>();
+}
+
+internal class NativeDescriptionDatabase<T> where T : NativeDescription {
+  public readonly List<T> All = new List<T>();
+
+  public T ByName(string name) { return All.FirstOrDefault(d => d.Name == name); }
+
+  public T ByID(Guid id) { return All.FirstOrDefault(d => d.ID == id); }
+}
+
+/// <summary>
+/// The descriptions of the library's wrapper classes, made once from the classes themselves: each
+/// AnyObject class gets an object description (named after the class, its creation name the name
+/// without "Object", its superclass the base class's, abstract only for AnyObject itself), each
+/// AnyObjectInterface class an interface description. IDs are derived from the names, so they are
+/// the same in every run.
+/// </summary>
+internal static class NativeTypes {
+  public static readonly NativeDescriptionDatabase<NativeObjectDescription> Objects = new NativeDescriptionDatabase<NativeObjectDescription>();
+  public static readonly NativeDescriptionDatabase<NativeInterfaceDescription> Interfaces = new NativeDescriptionDatabase<NativeInterfaceDescription>();
+  private static readonly Dictionary<Type, NativeDescription> byClass = new Dictionary<Type, NativeDescription>();
+
+  static NativeTypes() {
+    Type[] types = typeof(AnyObject).Assembly.GetTypes();
+    foreach (Type t in types.Where(t => typeof(AnyObjectInterface).IsAssignableFrom(t)).OrderBy(t => t.Name))
+      Interfaces.All.Add((NativeInterfaceDescription)(byClass[t] = new NativeInterfaceDescription { Name = t.Name, ID = IdOf(t.Name) }));
+    var any = (NativeInterfaceDescription)byClass[typeof(AnyObjectInterface)];
+    foreach (Type t in types.Where(t => typeof(AnyObject).IsAssignableFrom(t)).OrderBy(t => t.Name)) {
+      string stem = t.Name.EndsWith("Object") && t != typeof(AnyObject) ? t.Name.Substring(0, t.Name.Length - 6) : t.Name;
+      var d = new NativeObjectDescription { Name = t.Name, ID = IdOf(t.Name), IsPublic = t.IsPublic, IsAbstract = t == typeof(AnyObject), CreationName = stem };
+      if (Interfaces.ByName(stem + "Interface") is NativeInterfaceDescription own) d.Interfaces.Add(own);
+      Objects.All.Add((NativeObjectDescription)(byClass[t] = d));
+    }
+    foreach (Type t in types.Where(t => typeof(AnyObject).IsAssignableFrom(t) && t != typeof(AnyObject)))
+      ((NativeObjectDescription)byClass[t]).Superclass = (NativeObjectDescription)byClass[t.BaseType];
+    foreach (Type t in types) {
+      var a = t.GetCustomAttribute<NativeClassAttribute>(false);
+      if (a == null) continue;
+      var d = (NativeObjectDescription)byClass[a.ObjectClass];
+      d.StandIn = t;
+      byClass[t] = d;
+      d.Interfaces.AddRange(a.Interfaces.Select(i => (NativeInterfaceDescription)byClass[i]));
+    }
+    foreach (var d in Objects.All.Where(d => !d.Interfaces.Contains(any))) d.Interfaces.Add(any);
+  }
+
+  private static Guid IdOf(string name) { return new Guid(MD5.HashData(Encoding.UTF8.GetBytes("Briroza.Engine." + name))); }
+
+  /// <summary>The description of a wrapper class or of a stand-in class; AnyObject's for an undeclared one.</summary>
+  public static NativeObjectDescription OfStandIn(Type t) {
+    return byClass.TryGetValue(t, out NativeDescription d) ? (NativeObjectDescription)d : (NativeObjectDescription)byClass[typeof(AnyObject)];
+  }
+
+  /// <summary>The handle of a wrapper class's description, for its __classGet*Description entry.</summary>
+  public static IntPtr Of<T>() { return NativeHandles.Of(byClass[typeof(T)]); }
 }
 
 }
