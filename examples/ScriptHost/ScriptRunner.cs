@@ -49,7 +49,7 @@ public class ScriptRunner {
     } finally {
       test.End();
     }
-    bool passed = error == null && test.FailureCount == 0;
+    bool passed = error == null && test.Passed;
     if (passed) Passed++; else Failed++;
     Console.WriteLine($"{(passed ? "pass" : "FAIL")}  {name}{(error == null ? "" : ": " + error)}");
   }
