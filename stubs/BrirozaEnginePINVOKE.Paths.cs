@@ -10,6 +10,16 @@ using System.Runtime.InteropServices;
 
 namespace Briroza.Engine {
 
+/// <summary>A composite path object: its composite path, answered through CompositePathInterface.</summary>
+[NativeClass(typeof(CompositePathObject))]
+internal class NativeCompositePathObject : NativeObject, INativeCompositePathHolder {
+  public NativeCompositePathPrimitive Path = new NativeCompositePathPrimitive();
+  public bool Inverted;
+
+  public NativeCompositePathPrimitive CompositePath { get { return Path; } set { Path = value; } }
+  public bool InvertComposite { get { return Inverted; } set { Inverted = value; } }
+}
+
 internal static partial class BrirozaEnginePINVOKE {
   private static NativePathShape PathShape(HandleRef h) { return NativeHandles.Get<NativePathShape>(h); }
   private static Vector2 PathVector(MathVector2 v) { return new Vector2(v.x, v.y); }
@@ -69,6 +79,7 @@ internal static partial class BrirozaEnginePINVOKE {
   }
 
   public static IntPtr CompositePathInterface_SWIGUpcast(IntPtr p) { return p; }
+  public static IntPtr CompositePathInterface___classGetInterfaceDescription() { return NativeTypes.Of<CompositePathInterface>(); }
   public static ulong CompositePathInterface___getPathCount(HandleRef self) { return (ulong)(PathHolder(self).CompositePath?.Paths.Count ?? 0); }
   public static int CompositePathInterface_GetAccumulatedPathState(HandleRef self) { return PathHolder(self).CompositePath?.Paths.Aggregate(0, (s, p) => s | p.State) ?? 0; }
   public static bool CompositePathInterface_EvaluateCompositePathPrimitive(HandleRef self, HandleRef result) { return PathEvaluate(self, result); }
@@ -78,11 +89,13 @@ internal static partial class BrirozaEnginePINVOKE {
   public static void CompositePathInterface_SetInvertComposite(HandleRef self, bool invert) { PathHolder(self).InvertComposite = invert; }
 
   public static IntPtr GeometryInterface_SWIGUpcast(IntPtr p) { return p; }
+  public static IntPtr GeometryInterface___classGetInterfaceDescription() { return NativeTypes.Of<GeometryInterface>(); }
   public static bool GeometryInterface_EvaluateCompositePathPrimitive(HandleRef self, HandleRef result) { return PathEvaluate(self, result); }
   public static void GeometryInterface_SetCompositePathPrimitive__SWIG_0(HandleRef self, HandleRef value, int flags) { PathSet(self, value); }
   public static void GeometryInterface_SetCompositePathPrimitive__SWIG_1(HandleRef self, HandleRef value) { PathSet(self, value); }
 
   public static IntPtr PathInterface_SWIGUpcast(IntPtr p) { return p; }
+  public static IntPtr PathInterface___classGetInterfaceDescription() { return NativeTypes.Of<PathInterface>(); }
   public static IntPtr PathObject_SWIGUpcast(IntPtr p) { return p; }
   public static IntPtr CompositePathObject_SWIGUpcast(IntPtr p) { return p; }
 }

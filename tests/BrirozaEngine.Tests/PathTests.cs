@@ -45,6 +45,13 @@ public class PathTests {
     composite.Move(5, 5);
     Box(composite.CalcBoundingBox(), 0, 0, 0, 0);
     Assert.False(PathPrimitive.MakeLine(new MathVector2(0, 0), new MathVector2(1, 1)).IsEmpty());
+
+    var manager = new AnyObjectManager(EngineSession.Start().ObjectManager, false);
+    AnyObject o = manager.CreateObject(AnyObjectDescription.Database.GetByName("CompositePathObject"), new AnyObjectCreateSettings());
+    CompositePathInterface paths = o.GetInterface<CompositePathInterface>();
+    Assert.Equal(0ul, paths.PathCount);
+    Assert.True(paths.EvaluateCompositePathPrimitive(composite) && composite.IsEmpty());
+    Assert.Throws<System.ArgumentNullException>(() => paths.EvaluateCompositePathPrimitive(null));
   }
 }
 
