@@ -29,6 +29,13 @@ internal static partial class BrirozaEnginePINVOKE {
   public static void AssetBrowserQuery___setAssetTypes(HandleRef self, int value) { Query(self).AssetTypes = (AssetBrowserQueryAssetTypeFlag)value; }
   public static int AssetBrowserQuery___getSortOrder(HandleRef self) { return (int)Query(self).SortOrder; }
   public static void AssetBrowserQuery___setSortOrder(HandleRef self, int value) { Query(self).SortOrder = (AssetBrowserQuerySortOrder)value; }
+  public static IntPtr AssetBrowserQuery___getMinimumDateAdded(HandleRef self) { return NativeHandles.Of(Query(self).MinimumDateAdded); }
+
+  public static void AssetBrowserQuery___setMinimumDateAdded(HandleRef self, HandleRef value) {
+    if (value.Handle == IntPtr.Zero) SWIGPendingException.Set(new ArgumentNullException("value"));
+    else Query(self).MinimumDateAdded.Value = NativeValue<System.DateTime>.In(value);
+  }
+
   public static IntPtr AssetBrowserQuery___getSearchText(HandleRef self) { return NativeStrings.Kept(Query(self).SearchText); }
   public static void AssetBrowserQuery___setSearchText(HandleRef self, HandleRef value) { Query(self).SearchText = NativeStrings.In(value) ?? ""; }
 
@@ -52,14 +59,34 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr ExternalAssetReference___getScheme(HandleRef self) { return NativeStrings.Owned(Reference(self).Scheme); }
   public static IntPtr ExternalAssetReference___toUrlString(HandleRef self) { return NativeStrings.Owned(Reference(self).Text); }
 
-  public static IntPtr ExternalAssetReference___parse(HandleRef s) {
+  public static IntPtr ExternalAssetReference___fromUrl(HandleRef url) { return ReferenceFrom(() => NativeExternalAssetReference.Parse(NativeHandles.Get<NativeUrl>(url)?.ToString())); }
+  public static IntPtr ExternalAssetReference___fromLocalFilePath(HandleRef filePath) { return ReferenceFrom(() => NativeExternalAssetReference.FromPath(NativeFileSystemPath.Of(filePath), false)); }
+  public static IntPtr ExternalAssetReference___fromLocalDirectoryPath(HandleRef directoryPath) { return ReferenceFrom(() => NativeExternalAssetReference.FromPath(NativeFileSystemPath.Of(directoryPath), true)); }
+  public static IntPtr ExternalAssetReference___toLocalFileSystemPath(HandleRef self) { return NativeHandles.Of(new NativeFileSystemPath(Reference(self).LocalPath)); }
+  public static IntPtr ExternalAssetReference___toUrl(HandleRef self) { return NativeHandles.Of(new NativeUrl(Reference(self).Text)); }
+  public static IntPtr ExternalAssetReference___normalizeFilePathForLookup(HandleRef path) { return PathFrom(() => NativeExternalAssetReference.NormalizeFilePath(NativeFileSystemPath.Of(path))); }
+  public static IntPtr ExternalAssetReference___normalizeDirectoryPathForLookup(HandleRef path) { return PathFrom(() => NativeExternalAssetReference.NormalizeDirectoryPath(NativeFileSystemPath.Of(path))); }
+  public static IntPtr ExternalAssetReference___parse(HandleRef s) { return ReferenceFrom(() => NativeExternalAssetReference.Parse(NativeStrings.In(s))); }
+
+  /// <summary>A new reference; text that is no reference or path sets a pending ArgumentException and gives an invalid one.</summary>
+  private static IntPtr ReferenceFrom(Func<NativeExternalAssetReference> make) {
     try {
-      return NativeHandles.Of(NativeExternalAssetReference.Parse(NativeStrings.In(s)));
+      return NativeHandles.Of(make());
     } catch (ArgumentException e) {
       SWIGPendingException.Set(e);
       return NativeHandles.Of(new NativeExternalAssetReference());
     }
   }
+
+  private static IntPtr PathFrom(Func<string> make) {
+    try {
+      return NativeHandles.Of(new NativeFileSystemPath(make()));
+    } catch (ArgumentException e) {
+      SWIGPendingException.Set(e);
+      return NativeHandles.Of(new NativeFileSystemPath(""));
+    }
+  }
+
 }
 
 }

@@ -65,7 +65,7 @@ internal class NativeAssetBrowserQuery {
   public AssetBrowserQueryAssetTypeFlag AssetTypes = AssetBrowserQueryAssetTypeFlag.Effect | AssetBrowserQueryAssetTypeFlag.Image | AssetBrowserQueryAssetTypeFlag.Video;
   public AssetBrowserQuerySortOrder SortOrder = AssetBrowserQuerySortOrder.Default;
   public string SearchText = "";
-  public System.DateTime MinimumDateAdded = System.DateTime.MinValue;
+  public readonly NativeValue<System.DateTime> MinimumDateAdded = new NativeValue<System.DateTime> { Value = System.DateTime.MinValue };
 }
 
 internal class NativeAssetBrowserQueryResult {
@@ -94,7 +94,7 @@ internal class NativeAssetBrowser {
   public void Execute(NativeAssetBrowserQuery query, NativeAssetBrowserQueryResult result) {
     string[] words = (query.SearchText ?? "").Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
     IEnumerable<NativeAsset> found = Library.Where(a => (a.Collection & query.Collections) != 0 && (a.Type & query.AssetTypes) != 0
-      && a.DateAdded >= query.MinimumDateAdded && words.All(w => a.DisplayName.Contains(w, StringComparison.OrdinalIgnoreCase)));
+      && a.DateAdded >= query.MinimumDateAdded.Value && words.All(w => a.DisplayName.Contains(w, StringComparison.OrdinalIgnoreCase)));
     if (query.SortOrder == AssetBrowserQuerySortOrder.Alphabetical) found = found.OrderBy(a => a.DisplayName, StringComparer.OrdinalIgnoreCase);
     result.Collections = query.Collections;
     result.AssetTypes = query.AssetTypes;
