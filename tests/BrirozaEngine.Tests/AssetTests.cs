@@ -1,11 +1,50 @@
 using System;
 using System.IO;
+using System.Linq;
 using Briroza.Engine;
 using Xunit;
 
 namespace BrirozaEngine.Tests {
 
 public class AssetTests {
+  private static string[] Urls(AssetBrowserQueryResult result) {
+    return Enumerable.Range(0, (int)result.ResultCount).Select(i => result.GetResult((ulong)i).ToUrlString()).ToArray();
+  }
+
+  [Fact]
+  public void BrowserFindsBuiltInEffectsBySearchTextAndListsThemByName() {
+    var browser = new AssetBrowser(EngineSession.Start().AssetBrowser, false);
+    var result = new AssetBrowserQueryResult();
+    browser.ExecuteQuery(result, new AssetBrowserQuery { SearchText = "waves" });
+    Assert.Equal(new[] { "builtin://effects/plasma-waves", "builtin://effects/ocean-waves" }, Urls(result));
+    Assert.Equal(new[] { "builtin://effects/ocean-waves", "builtin://effects/plasma-waves", "builtin://effects/starfield" },
+      browser.QueryAllBuiltInAssetsAsList().Select(r => r.ToUrlString()));
+  }
+
+  [Fact]
+  public void QueryKeepsOnlyTheCollectionsAndTypesAskedFor() {
+    var browser = new AssetBrowser(EngineSession.Start().AssetBrowser, false);
+    var query = new AssetBrowserQuery();
+    var result = new AssetBrowserQueryResult();
+    browser.ExecuteQuery(result, query);
+    Assert.Equal(new[] { "starfield", "plasma-waves", "ocean-waves" }, Urls(result).Select(u => u.Substring(18)));
+    query.AssetTypes = AssetBrowserQueryAssetTypeFlag.Image | AssetBrowserQueryAssetTypeFlag.Video;
+    browser.ExecuteQuery(result, query);
+    Assert.Equal(0ul, result.ResultCount);
+    Assert.Equal(AssetBrowserQueryAssetTypeFlag.Image | AssetBrowserQueryAssetTypeFlag.Video, result.AssetTypes);
+    query.AssetTypes = AssetBrowserQueryAssetTypeFlag.Effect;
+    query.Collections = AssetBrowserCollectionFlag.None;
+    browser.ExecuteQuery(result, query);
+    Assert.Equal(AssetBrowserCollectionFlag.None, result.Collections);
+    Assert.Equal(0ul, result.ResultCount);
+    query.Collections = AssetBrowserCollectionFlag.LocalAssetLibraries;
+    query.SearchText = "PLASMA  waves";
+    browser.ExecuteQuery(result, query);
+    Assert.Equal(1ul, result.ResultCount);
+    Assert.Empty(browser.QueryAllBuiltInAssetsAsList(AssetBrowserQueryAssetTypeFlag.Video));
+    Assert.Throws<ArgumentNullException>(() => browser.ExecuteQuery(null, query));
+  }
+
   [Fact]
   public void ReferenceFromAPathReadsBackAsAFileUrl() {
     var clip = ExternalAssetReference.FromLocalFilePath(new FileSystemPath("/media/clips/../clips/sea view.mp4"));
