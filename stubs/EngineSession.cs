@@ -22,7 +22,7 @@ public partial class EngineSession {
 
   public static EngineSession Start() {
     var session = new EngineSession { Manager = new NativeObjectManager { Name = "Project" } };
-    session.ProjectObject = session.Manager.Add(new NativeObject { Name = "Project" });
+    session.ProjectObject = NativeProject.Create(session.Manager);
     return session;
   }
 }

@@ -18,6 +18,7 @@ public class ObjectTests {
     Assert.Equal("EditorSettings", description.CreationName);
     Assert.Equal("AnyObject", description.Superclass.Name);
     Assert.True(description.IsPublic && !description.IsAbstract && description.Superclass.IsAbstract);
+    ulong size = manager.Database.Size;
     AnyObject first = Create(manager), second = Create(manager);
     Assert.Equal(new[] { "EditorSettings", "EditorSettings 2" }, new[] { first.Name, second.Name });
 
@@ -25,13 +26,13 @@ public class ObjectTests {
     AnyObjectDatabase database = manager.Database;
     Assert.Equal(first.ID, database.GetByName("Left").ID);
     Assert.Equal("Left", database.GetByID(first.ID).Name);
-    Assert.Equal(3ul, database.Size);
+    Assert.Equal(size + 2, database.Size);
     Assert.True(database.IsObject(second));
 
     AnyObject clone = manager.CloneObject(first);
     Assert.Equal("Left 2", clone.Name);
     Assert.NotEqual(first.ID, clone.ID);
-    Assert.Equal(4ul, database.Size);
+    Assert.Equal(size + 3, database.Size);
 
     EditorSettingsInterface settings = clone.GetInterface<EditorSettingsInterface>();
     Assert.Equal(EditorSettingsInterface.ClassInterfaceDescription, settings.InterfaceDescription);
@@ -70,6 +71,7 @@ public class ObjectTests {
   public void CommittedRenameUndoesAndRedoesAndCancelledLeavesNoStep() {
     AnyObjectManager manager = Manager();
     AnyObject anyObject = Create(manager);
+    ulong size = manager.Database.Size;
     using (var context = new AutoCancelUndoableActionContext(anyObject, "Rename")) {
       anyObject.SetName("Renamed");
       context.Commit();
@@ -79,7 +81,7 @@ public class ObjectTests {
       Create(manager);
     }
     Assert.Equal("Renamed", anyObject.Name);
-    Assert.Equal(2ul, manager.Database.Size);
+    Assert.Equal(size, manager.Database.Size);
     Assert.True(manager.IsDirty);
 
     UndoableActionManager undo = manager.UndoableActionManager;
@@ -87,7 +89,7 @@ public class ObjectTests {
     Assert.Equal("EditorSettings", anyObject.Name);
     Assert.False(manager.IsDirty);
     undo.GoToPreviousActionContext();
-    Assert.Equal(2ul, manager.Database.Size);
+    Assert.Equal(size, manager.Database.Size);
     undo.GoToNextActionContext();
     Assert.Equal("Renamed", anyObject.Name);
   }
