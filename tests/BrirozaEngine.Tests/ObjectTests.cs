@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Briroza.Engine;
 using Xunit;
 
@@ -40,6 +41,10 @@ public class ObjectTests {
     Assert.NotNull(clone.GetInterface<AnyObjectInterface>());
     Assert.Null(clone.GetInterface<KeyCombinationInterface>());
     Assert.NotEqual(settings, first.GetInterface<EditorSettingsInterface>());
+    Assert.Equal(new AnyObjectInterfaceReference<EditorSettingsInterface>(clone, settings), new AnyObjectInterfaceReference<EditorSettingsInterface>(database.GetByName("Left 2"), settings));
+
+    foreach (Type t in typeof(AnyObjectInterface).Assembly.GetExportedTypes().Where(t => t.IsSubclassOf(typeof(AnyObjectInterface))))
+      Assert.Equal(t.Name, ((AnyObjectInterfaceDescription)t.GetProperty("ClassInterfaceDescription").GetValue(null)).Name);
   }
 
   [Fact]
