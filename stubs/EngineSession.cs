@@ -23,6 +23,7 @@ public partial class EngineSession {
   public static EngineSession Start() {
     var session = new EngineSession { Manager = new NativeObjectManager { Name = "Project" } };
     session.ProjectObject = NativeProject.Create(session.Manager);
+    NativeScriptConsole.Start();
     return session;
   }
 }

@@ -28,6 +28,8 @@ public class AssertTests {
 
   [Fact]
   public void AssertRecordsFailuresOnTheRunInProgress() {
+    EngineSession.Start();
+    Assert.NotNull(ScriptConsole.Instance);
     Test run = Test.Begin("Surfaces");
     int line = 0;
     string output = Output(() => {
