@@ -75,6 +75,19 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr AssetObject_SWIGUpcast(IntPtr p) { return p; }
   public static IntPtr ScanSessionInterface_SWIGUpcast(IntPtr p) { return p; }
 
+  public static IntPtr ProjectInterface___classGetInterfaceDescription() { return NativeTypes.Of<ProjectInterface>(); }
+  public static IntPtr CanvasInterface___classGetInterfaceDescription() { return NativeTypes.Of<CanvasInterface>(); }
+  public static IntPtr SlideInterface___classGetInterfaceDescription() { return NativeTypes.Of<SlideInterface>(); }
+  public static IntPtr SurfaceInterface___classGetInterfaceDescription() { return NativeTypes.Of<SurfaceInterface>(); }
+  public static IntPtr ContelInterface___classGetInterfaceDescription() { return NativeTypes.Of<ContelInterface>(); }
+  public static IntPtr HasTransformInterface___classGetInterfaceDescription() { return NativeTypes.Of<HasTransformInterface>(); }
+  public static IntPtr EffectInterface___classGetInterfaceDescription() { return NativeTypes.Of<EffectInterface>(); }
+  public static IntPtr EffectPresetInterface___classGetInterfaceDescription() { return NativeTypes.Of<EffectPresetInterface>(); }
+  public static IntPtr ContentEffectInterface___classGetInterfaceDescription() { return NativeTypes.Of<ContentEffectInterface>(); }
+  public static IntPtr ContentEffectCollectionInterface___classGetInterfaceDescription() { return NativeTypes.Of<ContentEffectCollectionInterface>(); }
+  public static IntPtr AssetInterface___classGetInterfaceDescription() { return NativeTypes.Of<AssetInterface>(); }
+  public static IntPtr ScanSessionInterface___classGetInterfaceDescription() { return NativeTypes.Of<ScanSessionInterface>(); }
+
   // Project
   public static IntPtr ProjectInterface___getProjectObjectManager(HandleRef self) { return NativeHandles.Of(Project(self).Manager); }
   public static uint ProjectInterface___getProjectOriginalDataVersionNumber(HandleRef self) { return Project(self).DataVersion; }

@@ -15,10 +15,12 @@ namespace Briroza.Engine {
 
 internal class NativeScanSession : NativeObject { }
 
+[NativeClass(typeof(EffectObject))]
 internal class NativeEffect : NativeObject {
   public NativeAsset Asset;
 }
 
+[NativeClass(typeof(ProjectObject))]
 internal class NativeProject : NativeObject {
   public string FilePath = "", DeviceId = "";
   public bool Temporary = true;
@@ -49,7 +51,7 @@ internal class NativeProject : NativeObject {
     if (asset != null) return asset;
     string name = Path.GetFileName(reference.Url == null ? "" : reference.Url.AbsolutePath.TrimEnd('/'));
     string ext = Path.GetExtension(name).ToLowerInvariant();
-    asset = Manager.Add(new NativeAsset { Name = name, DisplayName = name, Reference = (NativeExternalAssetReference)reference.Clone(), DateAdded = System.DateTime.UtcNow,
+    asset = Manager.Add(new NativeAsset { Name = Manager.BestName(name), DisplayName = name, Reference = (NativeExternalAssetReference)reference.Clone(), DateAdded = System.DateTime.UtcNow,
       Collection = AssetBrowserCollectionFlag.None,
       Type = ".png.jpg.jpeg.bmp.gif.tif.tiff.webp".Contains(ext) && ext != "" ? AssetBrowserQueryAssetTypeFlag.Image
         : ".mp4.mov.avi.mkv.webm.m4v".Contains(ext) && ext != "" ? AssetBrowserQueryAssetTypeFlag.Video : AssetBrowserQueryAssetTypeFlag.Effect });
@@ -59,13 +61,14 @@ internal class NativeProject : NativeObject {
 
   /// <summary>A new contel on the surface, shaped by the path and showing the asset.</summary>
   public NativeContel AddContent(NativeSurface surface, NativePathPrimitive path, NativeExternalAssetReference reference) {
-    NativeContel contel = Manager.Add(new NativeContel { Name = "Content " + (surface.Contels.Count + 1), Path = (NativePathPrimitive)path.Clone() });
+    NativeContel contel = Manager.Add(new NativeContel { Name = Manager.BestName("Content"), Path = (NativePathPrimitive)path.Clone() });
     if (reference != null && reference.IsValid) contel.Show(AssetFor(reference));
     surface.Contels.Add(contel);
     return contel;
   }
 }
 
+[NativeClass(typeof(CanvasObject))]
 internal class NativeCanvas : NativeObject {
   public List<NativeSlide> MasterSlides = new List<NativeSlide>(), Slides = new List<NativeSlide>();
   public NativeSlide ActiveSlide;
@@ -90,9 +93,9 @@ internal class NativeCanvas : NativeObject {
   public NativeSlide DuplicateSlide(int index, string name) {
     NativeSlide from = Slides[index], slide = Manager.Add(new NativeSlide { Name = name, Master = from.Master, PublishEnabled = from.PublishEnabled });
     foreach (NativeSurface s in from.Surfaces) {
-      NativeSurface copy = Manager.Add(s.Copy());
+      NativeSurface copy = Manager.Add((NativeSurface)s.Clone());
       copy.Slide = slide;
-      copy.Contels = s.Contels.Select(c => Manager.Add(c.Copy())).ToList();
+      copy.Contels = s.Contels.Select(c => Manager.CloneObject(c)).Cast<NativeContel>().ToList();
       slide.Surfaces.Add(copy);
     }
     Slides.Insert(index + 1, slide);
@@ -111,7 +114,7 @@ internal class NativeCanvas : NativeObject {
   public NativeSurface AddSurface(NativeSlide slide) {
     NativeSlide master = slide.Master ?? slide;
     int n = master.Surfaces.Count + 1;
-    NativeSurface m = Manager.Add(new NativeSurface { Name = "Surface " + n, Slide = master });
+    NativeSurface m = Manager.Add(new NativeSurface { Name = Manager.BestName("Surface " + n), Slide = master });
     float w = Artboard.width / 4f, h = Artboard.height / 4f, x = w / 2 * (1 + (n - 1) % 4), y = h / 2 * (1 + (n - 1) % 4);
     m.Geometry.Paths.Add(new NativePathPrimitive { Closed = true, Points = { new Vector2(x, y), new Vector2(x + w, y), new Vector2(x + w, y + h), new Vector2(x, y + h) } });
     m.Position = new MathVector2(x + w / 2, y + h / 2);
@@ -152,6 +155,7 @@ internal class NativeSlide : NativeObject {
   public List<NativeSurface> Surfaces = new List<NativeSurface>();
 }
 
+[NativeClass(typeof(SurfaceObject), typeof(HasTransformInterface), typeof(GeometryInterface))]
 internal class NativeSurface : NativeObject, INativeCompositePathHolder {
   public NativeSlide Slide;
   public NativeSurface Master;
@@ -169,12 +173,6 @@ internal class NativeSurface : NativeObject, INativeCompositePathHolder {
   public NativeCompositePathPrimitive CompositePath { get { return MasterSurface.Geometry; } set { MasterSurface.Geometry = value; } }
   public bool InvertComposite { get; set; }
 
-  public NativeSurface Copy() {
-    NativeSurface copy = new NativeSurface();
-    copy.Restore(Snapshot());
-    return copy;
-  }
-
   public Vector2 Centre { get { return new Vector2(Position.x, Position.y); } }
 
   public void MoveBy(Vector2 d) {
@@ -191,6 +189,7 @@ internal class NativeSurface : NativeObject, INativeCompositePathHolder {
   public List<Vector2> Outline { get { return Geometry.Paths[0].Points; } }
 }
 
+[NativeClass(typeof(ContelObject))]
 internal class NativeContel : NativeObject {
   public ContelType Type = ContelType.None;
   public string Text = "", FontFamily = "Arial";
@@ -204,17 +203,11 @@ internal class NativeContel : NativeObject {
   public NativeAsset Asset;
   public NativeEffect Effect;
 
-  public NativeContel Copy() {
-    NativeContel copy = new NativeContel();
-    copy.Restore(Snapshot());
-    return copy;
-  }
-
   /// <summary>Shows the asset: an effect asset through an effect of its own, an image or video directly.</summary>
   public void Show(NativeAsset asset) {
     Asset = asset;
     Type = asset.Type == AssetBrowserQueryAssetTypeFlag.Image ? ContelType.Image : asset.Type == AssetBrowserQueryAssetTypeFlag.Video ? ContelType.Video : ContelType.Effect;
-    Effect = Type == ContelType.Effect ? Manager.Add(new NativeEffect { Name = asset.DisplayName, Asset = asset }) : null;
+    Effect = Type == ContelType.Effect ? Manager.Add(new NativeEffect { Name = Manager.BestName(asset.DisplayName), Asset = asset }) : null;
   }
 }
 

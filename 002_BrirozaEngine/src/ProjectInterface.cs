@@ -264,6 +264,54 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
     if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
   }
   public
+  virtual void AddPointToSurface(SurfaceInterface surface, MathVector2 p, ulong pointIndex) {
+    // The point is inserted into the surface's geometry before the point at pointIndex; an index
+    // past the last point is reported as a native error and rethrown.
+    BrirozaEnginePINVOKE.ProjectInterface_AddPointToSurface(swigCPtr, SurfaceInterface.getCPtr(surface), p, pointIndex);
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
+  virtual void MovePointOnSurface(SurfaceInterface surface, MathVector2 p, ulong pointIndex) {
+    BrirozaEnginePINVOKE.ProjectInterface_MovePointOnSurface(swigCPtr, SurfaceInterface.getCPtr(surface), p, pointIndex);
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
+  virtual void RemovePointFromSurface(SurfaceInterface surface, ulong pointIndex) {
+    BrirozaEnginePINVOKE.ProjectInterface_RemovePointFromSurface(swigCPtr, SurfaceInterface.getCPtr(surface), pointIndex);
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
+  virtual void MoveSurface(SurfaceInterface surface, MathVector2 dXY) {
+    // dXY is an offset: the master surface's position and geometry both move by it.
+    BrirozaEnginePINVOKE.ProjectInterface_MoveSurface(swigCPtr, SurfaceInterface.getCPtr(surface), dXY);
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
+  virtual void RotateSurfaceAbout(SurfaceInterface surface, Angle deltaRotation) {
+    // Rotates the master surface about its position by the given amount.
+    BrirozaEnginePINVOKE.ProjectInterface_RotateSurfaceAbout(swigCPtr, SurfaceInterface.getCPtr(surface), deltaRotation);
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
+  virtual void ScaleSurface(SurfaceInterface surface, float sx, float sy) {
+    // Scales the master surface's geometry about its position.
+    BrirozaEnginePINVOKE.ProjectInterface_ScaleSurface(swigCPtr, SurfaceInterface.getCPtr(surface), sx, sy);
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
+  virtual void SubdivideSurfaceEdges(SurfaceInterface surface) {
+    // Every edge of the surface's geometry gains a point at its middle.
+    BrirozaEnginePINVOKE.ProjectInterface_SubdivideSurfaceEdges(swigCPtr, SurfaceInterface.getCPtr(surface));
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public
   AnyObjectInterfaceReference<AssetInterface> GetAsset(ulong index) {
     // Public form of the virtual getter, so an override of __getAsset also changes this method.
     return __getAsset(index);

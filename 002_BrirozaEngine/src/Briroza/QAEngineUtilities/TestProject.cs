@@ -931,7 +931,7 @@ namespace Briroza.QAEngineUtilities
 			if (!masterSurface.Interface.IsMasterSurface)
 				throw new Engine.InvalidResultException ("masterSurface was unexpectedly not the master surface");
 
-			var surfaceTransformableInterface = masterSurface.Object.GetInterface<Engine.TransformableInterface> ();
+			var surfaceTransformableInterface = masterSurface.Object.GetInterface<Engine.HasTransformInterface> ();
 
 			if (surfaceTransformableInterface == null)
 				throw new Engine.InvalidResultException ("The TransformableInterface was unexpectedly null");
