@@ -23,7 +23,7 @@ namespace Briroza.Engine
         [ThreadStatic] private static Test instance;
         private readonly List<Failure> failures = new List<Failure>();
 
-        public Test(string name, bool verboseAssertions = false)
+        private Test(string name, bool verboseAssertions)
         {
             Name = name;
             IsVerboseAssertionsEnabled = verboseAssertions;
