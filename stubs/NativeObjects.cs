@@ -2,7 +2,8 @@
  * Stands in for the native engine libraries: the core of its object model. Every engine thing is a
  * NativeObject held by a NativeObjectManager; its interfaces share its handle. A manager's undo
  * manager records steps as snapshots of the manager's objects and restores them in place, so
- * handles stay valid across undo and redo.
+ * handles stay valid across undo and redo. Each object carries the description of the wrapper class
+ * it stands for (NativeTypes, at the end), which says which interfaces it has.
  */
 using System;
 using System.Collections;
@@ -77,10 +78,10 @@ internal class NativeObjectManager {
   public readonly List<NativeObject> Objects = new List<NativeObject>();
   public readonly NativeUndoManager Undo;
 
-  public NativeObjectManager() { Undo = new NativeUndoManager(this); }
-
   public uint ReadDataVersion, OriginalDataVersion;
   public object AssetManager;
+
+  public NativeObjectManager() { Undo = new NativeUndoManager(this); }
 
   public T Add<T>(T o) where T : NativeObject {
     o.Manager = this;
