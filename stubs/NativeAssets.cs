@@ -28,11 +28,7 @@ internal class NativeExternalAssetReference : ICloneable {
   }
 
   /// <summary>The full path without trailing separators (a root keeps its own).</summary>
-  public static string NormalizeFilePath(string path) {
-    string full = Path.GetFullPath(path);
-    string trimmed = Path.TrimEndingDirectorySeparator(full);
-    return trimmed.Length == 0 ? full : trimmed;
-  }
+  public static string NormalizeFilePath(string path) { return Path.TrimEndingDirectorySeparator(Path.GetFullPath(path)); }
 
   /// <summary>The full path ending in one separator.</summary>
   public static string NormalizeDirectoryPath(string path) {
