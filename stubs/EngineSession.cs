@@ -24,6 +24,7 @@ public partial class EngineSession {
     var session = new EngineSession { Manager = new NativeObjectManager { Name = "Project" } };
     session.ProjectObject = NativeProject.Create(session.Manager);
     session.SelfTest.ActiveProject = session.ProjectObject;
+    NativeScriptConsole.Start();
     return session;
   }
 }
