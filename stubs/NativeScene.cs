@@ -20,6 +20,10 @@ internal class NativeEffect : NativeObject {
   public NativeAsset Asset;
 }
 
+/// <summary>An asset of a project, an AssetObject.</summary>
+[NativeClass(typeof(AssetObject))]
+internal class NativeProjectAsset : NativeAsset { }
+
 [NativeClass(typeof(ProjectObject))]
 internal class NativeProject : NativeObject {
   public string FilePath = "", DeviceId = "";
@@ -51,7 +55,7 @@ internal class NativeProject : NativeObject {
     if (asset != null) return asset;
     string name = Path.GetFileName(reference.Url == null ? "" : reference.Url.AbsolutePath.TrimEnd('/'));
     string ext = Path.GetExtension(name).ToLowerInvariant();
-    asset = Manager.Add(new NativeAsset { Name = Manager.BestName(name), DisplayName = name, Reference = (NativeExternalAssetReference)reference.Clone(), DateAdded = System.DateTime.UtcNow,
+    asset = Manager.Add(new NativeProjectAsset { Name = Manager.BestName(name), DisplayName = name, Reference = (NativeExternalAssetReference)reference.Clone(), DateAdded = System.DateTime.UtcNow,
       Collection = AssetBrowserCollectionFlag.None,
       Type = ".png.jpg.jpeg.bmp.gif.tif.tiff.webp".Contains(ext) && ext != "" ? AssetBrowserQueryAssetTypeFlag.Image
         : ".mp4.mov.avi.mkv.webm.m4v".Contains(ext) && ext != "" ? AssetBrowserQueryAssetTypeFlag.Video : AssetBrowserQueryAssetTypeFlag.Effect });

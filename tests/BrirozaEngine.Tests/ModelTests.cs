@@ -49,6 +49,13 @@ public class ModelTests {
     Assert.Throws<ArgumentException>(() => project.ProjectName = "");
     Assert.Equal(1ul, project.ScanSessionCount);
     Assert.Equal(project.GetScanSession(0), project.ActiveScanSession);
+
+    project.CreateContentOnSurface(PathPrimitive.MakeRectangle(0, 0, 40, 30), ExternalAssetReference.Parse("builtin://effects/starfield"));
+    project.CreateContentOnSurface(PathPrimitive.MakeEllipse(0, 0, 40, 30), ExternalAssetReference.Parse("builtin://effects/starfield"));
+    Assert.Equal(1ul, project.AssetCount);
+    Assert.Equal("starfield", project.GetAsset(0).Object.GetInterface<AssetInterface>().AssetDisplayName);
+    var contel = canvas.ActiveSurface.Interface.GetContel(1).Interface;
+    Assert.Equal((ContelType.Effect, new MathVector2(40, 30)), (contel.Type, contel.ContelSize));
   }
 
   [Fact]
