@@ -196,14 +196,11 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr CanvasInterface___getActiveSlide(HandleRef self) { return Pair(Canvas(self).ActiveSlide); }
   public static IntPtr CanvasInterface___getActiveMasterSurface(HandleRef self) { return Pair(Canvas(self).ActiveSurface?.MasterSurface); }
   public static IntPtr CanvasInterface___getActiveSurface(HandleRef self) { return Pair(Canvas(self).ActiveSurface); }
-  /// <summary>The active surface follows to the new slide: the surface there with the same master.</summary>
   public static void CanvasInterface___setActiveSlide(HandleRef self, HandleRef slide) {
     NativeCanvas c = Canvas(self);
     NativeSlide s = Slide(slide);
     IndexIn(c.Slides, s, "slide");
-    if (NativePending.Pending) return;
-    c.ActiveSlide = s;
-    c.ActiveSurface = s.Surfaces.FirstOrDefault(x => x.Master == c.ActiveSurface?.MasterSurface) ?? s.Surfaces.FirstOrDefault();
+    if (!NativePending.Pending) c.Activate(s);
   }
   /// <summary>Making a surface of another slide active makes that slide active too.</summary>
   public static void CanvasInterface___setActiveSurface(HandleRef self, HandleRef surface) {

@@ -110,7 +110,13 @@ internal class NativeCanvas : NativeObject {
     Slides.Remove(slide);
     foreach (NativeSurface s in slide.Surfaces) RemoveObject(s);
     RemoveObject(slide);
-    if (ActiveSlide == slide) ActiveSlide = Slides.FirstOrDefault();
+    if (ActiveSlide == slide) Activate(Slides.FirstOrDefault());
+  }
+
+  /// <summary>Makes the slide active; the active surface follows to its surface with the same master.</summary>
+  public void Activate(NativeSlide slide) {
+    ActiveSlide = slide;
+    ActiveSurface = slide?.Surfaces.FirstOrDefault(x => x.MasterSurface == ActiveSurface?.MasterSurface) ?? slide?.Surfaces.FirstOrDefault();
   }
 
   /// <summary>A master surface appended to the slide's master slide, and its surface on each slide
@@ -139,8 +145,8 @@ internal class NativeCanvas : NativeObject {
       foreach (NativeSurface x in s.Surfaces.Where(x => x.MasterSurface == m).ToList()) {
         s.Surfaces.Remove(x);
         RemoveObject(x);
-        if (ActiveSurface == x) ActiveSurface = null;
       }
+    if (ActiveSurface?.MasterSurface == m) ActiveSurface = ActiveSlide?.Surfaces.FirstOrDefault();
   }
 
   /// <summary>Moves a surface, on the active slide's master slide and on every slide following it,
