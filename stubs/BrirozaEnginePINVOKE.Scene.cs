@@ -75,6 +75,19 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr AssetObject_SWIGUpcast(IntPtr p) { return p; }
   public static IntPtr ScanSessionInterface_SWIGUpcast(IntPtr p) { return p; }
 
+  public static IntPtr ProjectInterface___classGetInterfaceDescription() { return NativeTypes.Of<ProjectInterface>(); }
+  public static IntPtr CanvasInterface___classGetInterfaceDescription() { return NativeTypes.Of<CanvasInterface>(); }
+  public static IntPtr SlideInterface___classGetInterfaceDescription() { return NativeTypes.Of<SlideInterface>(); }
+  public static IntPtr SurfaceInterface___classGetInterfaceDescription() { return NativeTypes.Of<SurfaceInterface>(); }
+  public static IntPtr ContelInterface___classGetInterfaceDescription() { return NativeTypes.Of<ContelInterface>(); }
+  public static IntPtr HasTransformInterface___classGetInterfaceDescription() { return NativeTypes.Of<HasTransformInterface>(); }
+  public static IntPtr EffectInterface___classGetInterfaceDescription() { return NativeTypes.Of<EffectInterface>(); }
+  public static IntPtr EffectPresetInterface___classGetInterfaceDescription() { return NativeTypes.Of<EffectPresetInterface>(); }
+  public static IntPtr ContentEffectInterface___classGetInterfaceDescription() { return NativeTypes.Of<ContentEffectInterface>(); }
+  public static IntPtr ContentEffectCollectionInterface___classGetInterfaceDescription() { return NativeTypes.Of<ContentEffectCollectionInterface>(); }
+  public static IntPtr AssetInterface___classGetInterfaceDescription() { return NativeTypes.Of<AssetInterface>(); }
+  public static IntPtr ScanSessionInterface___classGetInterfaceDescription() { return NativeTypes.Of<ScanSessionInterface>(); }
+
   // Project
   public static IntPtr ProjectInterface___getProjectObjectManager(HandleRef self) { return NativeHandles.Of(Project(self).Manager); }
   public static uint ProjectInterface___getProjectOriginalDataVersionNumber(HandleRef self) { return Project(self).DataVersion; }
@@ -183,14 +196,11 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr CanvasInterface___getActiveSlide(HandleRef self) { return Pair(Canvas(self).ActiveSlide); }
   public static IntPtr CanvasInterface___getActiveMasterSurface(HandleRef self) { return Pair(Canvas(self).ActiveSurface?.MasterSurface); }
   public static IntPtr CanvasInterface___getActiveSurface(HandleRef self) { return Pair(Canvas(self).ActiveSurface); }
-  /// <summary>The active surface follows to the new slide: the surface there with the same master.</summary>
   public static void CanvasInterface___setActiveSlide(HandleRef self, HandleRef slide) {
     NativeCanvas c = Canvas(self);
     NativeSlide s = Slide(slide);
     IndexIn(c.Slides, s, "slide");
-    if (NativePending.Pending) return;
-    c.ActiveSlide = s;
-    c.ActiveSurface = s.Surfaces.FirstOrDefault(x => x.Master == c.ActiveSurface?.MasterSurface) ?? s.Surfaces.FirstOrDefault();
+    if (!NativePending.Pending) c.Activate(s);
   }
   /// <summary>Making a surface of another slide active makes that slide active too.</summary>
   public static void CanvasInterface___setActiveSurface(HandleRef self, HandleRef surface) {

@@ -15,10 +15,16 @@ namespace Briroza.Engine {
 
 internal class NativeScanSession : NativeObject { }
 
+[NativeClass(typeof(EffectObject))]
 internal class NativeEffect : NativeObject {
   public NativeAsset Asset;
 }
 
+/// <summary>An asset of a project, an AssetObject.</summary>
+[NativeClass(typeof(AssetObject))]
+internal class NativeProjectAsset : NativeAsset { }
+
+[NativeClass(typeof(ProjectObject))]
 internal class NativeProject : NativeObject {
   public string FilePath = "", DeviceId = "";
   public bool Temporary = true;
@@ -49,7 +55,7 @@ internal class NativeProject : NativeObject {
     if (asset != null) return asset;
     string name = Path.GetFileName(reference.Url == null ? "" : reference.Url.AbsolutePath.TrimEnd('/'));
     string ext = Path.GetExtension(name).ToLowerInvariant();
-    asset = Manager.Add(new NativeAsset { Name = name, DisplayName = name, Reference = (NativeExternalAssetReference)reference.Clone(), DateAdded = System.DateTime.UtcNow,
+    asset = Manager.Add(new NativeProjectAsset { Name = Manager.BestName(name), DisplayName = name, Reference = (NativeExternalAssetReference)reference.Clone(), DateAdded = System.DateTime.UtcNow,
       Collection = AssetBrowserCollectionFlag.None,
       Type = ".png.jpg.jpeg.bmp.gif.tif.tiff.webp".Contains(ext) && ext != "" ? AssetBrowserQueryAssetTypeFlag.Image
         : ".mp4.mov.avi.mkv.webm.m4v".Contains(ext) && ext != "" ? AssetBrowserQueryAssetTypeFlag.Video : AssetBrowserQueryAssetTypeFlag.Effect });
@@ -59,13 +65,14 @@ internal class NativeProject : NativeObject {
 
   /// <summary>A new contel on the surface, shaped by the path and showing the asset.</summary>
   public NativeContel AddContent(NativeSurface surface, NativePathPrimitive path, NativeExternalAssetReference reference) {
-    NativeContel contel = Manager.Add(new NativeContel { Name = "Content " + (surface.Contels.Count + 1), Path = (NativePathPrimitive)path.Clone() });
+    NativeContel contel = Manager.Add(new NativeContel { Name = Manager.BestName("Content"), Path = (NativePathPrimitive)path.Clone() });
     if (reference != null && reference.IsValid) contel.Show(AssetFor(reference));
     surface.Contels.Add(contel);
     return contel;
   }
 }
 
+[NativeClass(typeof(CanvasObject))]
 internal class NativeCanvas : NativeObject {
   public List<NativeSlide> MasterSlides = new List<NativeSlide>(), Slides = new List<NativeSlide>();
   public NativeSlide ActiveSlide;
@@ -90,9 +97,9 @@ internal class NativeCanvas : NativeObject {
   public NativeSlide DuplicateSlide(int index, string name) {
     NativeSlide from = Slides[index], slide = Manager.Add(new NativeSlide { Name = name, Master = from.Master, PublishEnabled = from.PublishEnabled });
     foreach (NativeSurface s in from.Surfaces) {
-      NativeSurface copy = Manager.Add(s.Copy());
+      NativeSurface copy = Manager.Add((NativeSurface)s.Clone());
       copy.Slide = slide;
-      copy.Contels = s.Contels.Select(c => Manager.Add(c.Copy())).ToList();
+      copy.Contels = s.Contels.Select(c => Manager.CloneObject(c)).Cast<NativeContel>().ToList();
       slide.Surfaces.Add(copy);
     }
     Slides.Insert(index + 1, slide);
@@ -103,7 +110,13 @@ internal class NativeCanvas : NativeObject {
     Slides.Remove(slide);
     foreach (NativeSurface s in slide.Surfaces) RemoveObject(s);
     RemoveObject(slide);
-    if (ActiveSlide == slide) ActiveSlide = Slides.FirstOrDefault();
+    if (ActiveSlide == slide) Activate(Slides.FirstOrDefault());
+  }
+
+  /// <summary>Makes the slide active; the active surface follows to its surface with the same master.</summary>
+  public void Activate(NativeSlide slide) {
+    ActiveSlide = slide;
+    ActiveSurface = slide?.Surfaces.FirstOrDefault(x => x.MasterSurface == ActiveSurface?.MasterSurface) ?? slide?.Surfaces.FirstOrDefault();
   }
 
   /// <summary>A master surface appended to the slide's master slide, and its surface on each slide
@@ -111,7 +124,7 @@ internal class NativeCanvas : NativeObject {
   public NativeSurface AddSurface(NativeSlide slide) {
     NativeSlide master = slide.Master ?? slide;
     int n = master.Surfaces.Count + 1;
-    NativeSurface m = Manager.Add(new NativeSurface { Name = "Surface " + n, Slide = master });
+    NativeSurface m = Manager.Add(new NativeSurface { Name = Manager.BestName("Surface " + n), Slide = master });
     float w = Artboard.width / 4f, h = Artboard.height / 4f, x = w / 2 * (1 + (n - 1) % 4), y = h / 2 * (1 + (n - 1) % 4);
     m.Geometry.Paths.Add(new NativePathPrimitive { Closed = true, Points = { new Vector2(x, y), new Vector2(x + w, y), new Vector2(x + w, y + h), new Vector2(x, y + h) } });
     m.Position = new MathVector2(x + w / 2, y + h / 2);
@@ -132,8 +145,8 @@ internal class NativeCanvas : NativeObject {
       foreach (NativeSurface x in s.Surfaces.Where(x => x.MasterSurface == m).ToList()) {
         s.Surfaces.Remove(x);
         RemoveObject(x);
-        if (ActiveSurface == x) ActiveSurface = null;
       }
+    if (ActiveSurface?.MasterSurface == m) ActiveSurface = ActiveSlide?.Surfaces.FirstOrDefault();
   }
 
   /// <summary>Moves a surface, on the active slide's master slide and on every slide following it,
@@ -152,6 +165,7 @@ internal class NativeSlide : NativeObject {
   public List<NativeSurface> Surfaces = new List<NativeSurface>();
 }
 
+[NativeClass(typeof(SurfaceObject), typeof(HasTransformInterface), typeof(GeometryInterface))]
 internal class NativeSurface : NativeObject, INativeCompositePathHolder {
   public NativeSlide Slide;
   public NativeSurface Master;
@@ -169,12 +183,6 @@ internal class NativeSurface : NativeObject, INativeCompositePathHolder {
   public NativeCompositePathPrimitive CompositePath { get { return MasterSurface.Geometry; } set { MasterSurface.Geometry = value; } }
   public bool InvertComposite { get; set; }
 
-  public NativeSurface Copy() {
-    NativeSurface copy = new NativeSurface();
-    copy.Restore(Snapshot());
-    return copy;
-  }
-
   public Vector2 Centre { get { return new Vector2(Position.x, Position.y); } }
 
   public void MoveBy(Vector2 d) {
@@ -191,6 +199,7 @@ internal class NativeSurface : NativeObject, INativeCompositePathHolder {
   public List<Vector2> Outline { get { return Geometry.Paths[0].Points; } }
 }
 
+[NativeClass(typeof(ContelObject))]
 internal class NativeContel : NativeObject {
   public ContelType Type = ContelType.None;
   public string Text = "", FontFamily = "Arial";
@@ -204,17 +213,11 @@ internal class NativeContel : NativeObject {
   public NativeAsset Asset;
   public NativeEffect Effect;
 
-  public NativeContel Copy() {
-    NativeContel copy = new NativeContel();
-    copy.Restore(Snapshot());
-    return copy;
-  }
-
   /// <summary>Shows the asset: an effect asset through an effect of its own, an image or video directly.</summary>
   public void Show(NativeAsset asset) {
     Asset = asset;
     Type = asset.Type == AssetBrowserQueryAssetTypeFlag.Image ? ContelType.Image : asset.Type == AssetBrowserQueryAssetTypeFlag.Video ? ContelType.Video : ContelType.Effect;
-    Effect = Type == ContelType.Effect ? Manager.Add(new NativeEffect { Name = asset.DisplayName, Asset = asset }) : null;
+    Effect = Type == ContelType.Effect ? Manager.Add(new NativeEffect { Name = Manager.BestName(asset.DisplayName), Asset = asset }) : null;
   }
 }
 
