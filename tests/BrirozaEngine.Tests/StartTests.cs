@@ -2,31 +2,112 @@ using System;
 using Briroza.Engine;
 using Briroza.QAEngineUtilities;
 using Xunit;
-using E = Briroza.Engine;
 using XAssert = Xunit.Assert;
 
 namespace BrirozaEngine.Tests {
 
-[TestFixture]
-public class StartSampleScript {
-  readonly ScriptSelfTestState state;
-  public StartSampleScript(ScriptSelfTestState state) { this.state = state; }
-
-  [Test] public void GetsTheSessionState() { E.Assert.NotNull(state.ActiveProject); }
-  [Test, Category("Fails")] public void FailsAnAssert() { E.Assert.AreEqual(1, 2); }
-  [Test, Description("throws")] public void Throws() { throw new InvalidOperationException("boom"); }
-  [Test, IgnoreTest] public void Ignored() { throw new InvalidOperationException(); }
-}
-
 public class StartTests {
+  private static TestProject NewProject() { return NewProject(out _); }
+  private static TestProject NewProject(out TestAssetBrowser assets) {
+    var session = EngineSession.Start();
+    assets = new TestAssetBrowser(new AssetBrowser(session.AssetBrowser, false));
+    return new TestProject(new AnyObject(session.Project, false).GetInterface<ProjectInterface>());
+  }
+
   [Fact]
-  public void RunnerCountsPassesAndFailures() {
-    var runner = ScriptHost.ScriptRunner.Start();
-    runner.Run(typeof(StartSampleScript).Assembly);
-    XAssert.Equal((1, 2), (runner.Passed, runner.Failed));
-    runner = ScriptHost.ScriptRunner.Start();
-    runner.Run(typeof(StartSampleScript).Assembly, "Fails");
-    XAssert.Equal((0, 1), (runner.Passed, runner.Failed));
+  public void SlidesAddDuplicateMoveRenamePublishAndRemove() {
+    var p = NewProject();
+    var b = p.AddSlide(SlideIndexOrigin.Right, 0, "B");
+    p.AddSlides(2, "S");
+    var copy = p.DuplicateSlide(b, "B copy");
+    XAssert.Equal(5ul, p.SlideCount);
+    XAssert.Equal(2ul, p.GetSlideIndex(copy));
+    XAssert.Equal("S1", p.GetSlideName(p.GetSlide(SlideIndexOrigin.Right, 0)));
+    p.MoveSlide(SlideIndexOrigin.Right, 0, SlideIndexOrigin.Left, 0);
+    XAssert.Equal("S1", p.GetSlideName(p.GetSlide(SlideIndexOrigin.Left, 0)));
+    p.SetSlideName(b, "Renamed");
+    p.SetSlidePublishDisabled(b);
+    p.ActiveSlide = b;
+    XAssert.Equal(("Renamed", false, 2ul), (p.GetSlideName(b), p.GetSlidePublishEnabled(b), p.ActiveSlideIndex));
+    p.RemoveSlideByIndex(SlideIndexOrigin.Left, 0);
+    XAssert.Equal(4ul, p.SlideCount);
+    p.RemoveSlides();
+    XAssert.Equal(1ul, p.SlideCount);
+  }
+
+  [Fact]
+  public void SurfacesAddMoveShowLockRenameTransformAndEditPoints() {
+    var p = NewProject();
+    var first = p.ActiveSurface;
+    var second = p.AddSurface();
+    var bottom = p.AddSurfaceAtIndex(LayerIndexOrigin.Bottom, 0);
+    XAssert.Equal((3ul, 0ul, 2ul), (p.SurfaceCount, p.GetSurfaceIndex(bottom), p.GetSurfaceIndex(second)));
+    p.MoveSurface(0, 2);
+    XAssert.Equal(second, p.GetSurface(p.ActiveSlide, LayerIndexOrigin.Bottom, 0));
+    p.HideSurface(first);
+    p.LockSurface(first);
+    p.SetSurfaceName(first, "Wall");
+    XAssert.Equal((true, true, "Wall", "Wall"), (p.IsSurfaceHidden(first), p.IsSurfaceLocked(first), p.GetSurfaceName(first), first.Interface.MasterSurface.Object.Name));
+    p.ShowSurface(first);
+    p.UnlockSurface(first);
+    XAssert.False(p.IsSurfaceHidden(first) || p.IsSurfaceLocked(first));
+
+    var at = p.GetSurfacePosition(first);
+    p.MoveSurfacePosition(first, new MathVector2(10, 20));
+    p.RotateSurface(first, new Angle(new Degrees(90)));
+    XAssert.Equal(new MathVector2(at.x + 10, at.y + 20), p.GetSurfacePosition(first));
+    XAssert.True(p.GetSurfaceRotation(first).AlmostEquals(new Angle(new Degrees(90)), 1e-5f));
+    var box = first.Interface.CalculateGeometryBoundingBox();
+    p.ScaleSurface(first, 2, 1);
+    XAssert.Equal(box.width * 2, first.Interface.CalculateGeometryBoundingBox().width, 3);
+
+    Func<(float, float)> corner = () => { var r = first.Interface.CalculateGeometryBoundingBox(); return (r.x, r.y); };
+    p.SubdivideSurfaceEdges(first);
+    p.MovePointOnSurface(first, new MathVector2(-50, -60), 7);
+    XAssert.Equal((-50f, -60f), corner());
+    p.AddPointToSurface(first, new MathVector2(-70, -80), 0);
+    XAssert.Equal((-70f, -80f), corner());
+    p.RemovePointFromSurface(first, 0);
+    XAssert.Equal((-50f, -60f), corner());
+    p.RemoveSurfaces();
+    XAssert.Equal(0ul, p.SurfaceCount);
+  }
+
+  [Fact]
+  public void ContelsAreCreatedAddedMovedShownLockedRenamedAndRemoved() {
+    var p = NewProject(out var assets);
+    var surface = p.ActiveSurface;
+    var other = p.AddSurface();
+    var effect = assets.GetRandomExternalAssetReference();
+    p.AddRectangleWithEffectToSurface(surface, effect, new RectangleF(0, 0, 40, 30));
+    p.AddEllipseWithEffectToSurface(surface, effect, p.GetRandomContentRectangle());
+    XAssert.Equal(2ul, p.GetSurfaceContelCount(surface));
+    var rect = p.GetContel(surface, LayerIndexOrigin.Bottom, 0);
+    var ellipse = p.GetContel(surface, LayerIndexOrigin.Top, 0);
+    XAssert.Equal((ContelType.Effect, new MathVector2(40, 30)), (rect.Interface.Type, rect.Interface.ContelSize));
+    p.MoveContel(surface, 0, 1);
+    XAssert.Equal(rect, p.GetContel(surface, LayerIndexOrigin.Top, 0));
+    p.MoveContel(surface, rect, LayerIndexOrigin.Bottom, 0);
+    XAssert.Equal(rect, p.GetContel(surface, LayerIndexOrigin.Bottom, 0));
+
+    p.AddContelToSurface(other, rect);
+    p.AddContelToSurfaceByIndex(other, ellipse, LayerIndexOrigin.Bottom, 0);
+    XAssert.Equal(new[] { ellipse, rect }, p.GetSurfaceContels(other));
+    p.HideContel(rect);
+    p.LockContel(rect);
+    p.SetContelName(rect, "Stars");
+    rect.Interface.Text = "Hello";
+    rect.Interface.HorizontalAlignment = HorizontalAlignment.Right;
+    XAssert.Equal((true, true, "Stars", "Hello", HorizontalAlignment.Right), (p.IsContelHidden(rect), p.IsContelLocked(rect), p.GetContelName(rect), rect.Interface.Text, rect.Interface.HorizontalAlignment));
+    p.ShowContel(rect);
+    p.UnlockContel(rect);
+    XAssert.False(p.IsContelHidden(rect) || p.IsContelLocked(rect));
+
+    p.RemoveContelReferenceFromSurface(other, rect);
+    p.RemoveContelFromSurface(surface, ellipse);
+    XAssert.Equal((0ul, rect), (p.GetSurfaceContelCount(other), p.GetContel(surface, LayerIndexOrigin.Top, 0)));
+    p.RemoveContelFromSurfaceByIndex(surface, 0);
+    XAssert.Equal(0ul, p.GetSurfaceContelCount(surface));
   }
 }
 

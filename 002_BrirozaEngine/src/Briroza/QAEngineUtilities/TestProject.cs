@@ -1377,11 +1377,11 @@ namespace Briroza.QAEngineUtilities
 			if (surface == null)
 				throw new ArgumentNullException ("surface", "No surface was specified");
 
-			// The index reported by the surface is handed to the four-index overload with Top as
+			// The index reported by the surface is handed to the four-index overload with Bottom as
 			// its origin, and that overload resolves and range-checks it before moving.
 			var fromIndex = surface.Interface.GetContelIndex(contel);
 
-			MoveContel (surface, LayerIndexOrigin.Top, fromIndex, toIndexOrigin, toIndex);
+			MoveContel (surface, LayerIndexOrigin.Bottom, fromIndex, toIndexOrigin, toIndex);
 		}
 
 		/// <summary>
