@@ -1,7 +1,7 @@
 /*
  * Wraps a native engine object: its name and ID, the manager that holds it, and its interfaces.
  * GetInterface asks the native side whether the object has the interface class T describes and
- * wraps the answer as a T that does not own it, or gives null. SetName follows the native naming
+ * gives this object paired with a T that does not own it, or null. SetName follows the native naming
  * rules and reports which one applied.
  */
 namespace Briroza.Engine {
@@ -79,13 +79,13 @@ public class AnyObject : IDisposable {
     return SetName(name, AnyObjectSetNameFlag.None);
   }
 
-  public T GetInterface<T>() where T : AnyObjectInterface {
+  public AnyObjectInterfaceReference<T> GetInterface<T>() where T : AnyObjectInterface {
     // Each interface class answers its description through its static
     // __classGetInterfaceDescription; AnyObjectInterface itself has none and every object has it.
     MethodInfo classDescription = typeof(T).GetMethod("__classGetInterfaceDescription", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
     AnyObjectInterfaceDescription description = (classDescription == null) ? null : (AnyObjectInterfaceDescription)classDescription.Invoke(null, null);
     IntPtr cPtr = BrirozaEnginePINVOKE.AnyObject_GetInterface(swigCPtr, AnyObjectInterfaceDescription.getCPtr(description));
-    return (cPtr == IntPtr.Zero) ? null : (T)Activator.CreateInstance(typeof(T), cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new AnyObjectInterfaceReference<T>(this, (T)Activator.CreateInstance(typeof(T), cPtr, false));
   }
 
   public static AnyObjectDescription __classGetObjectDescription() {

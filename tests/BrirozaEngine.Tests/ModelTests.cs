@@ -53,7 +53,7 @@ public class ModelTests {
     project.CreateContentOnSurface(PathPrimitive.MakeRectangle(0, 0, 40, 30), ExternalAssetReference.Parse("builtin://effects/starfield"));
     project.CreateContentOnSurface(PathPrimitive.MakeEllipse(0, 0, 40, 30), ExternalAssetReference.Parse("builtin://effects/starfield"));
     Assert.Equal(1ul, project.AssetCount);
-    Assert.Equal("starfield", project.GetAsset(0).Object.GetInterface<AssetInterface>().AssetDisplayName);
+    Assert.Equal("starfield", project.GetAsset(0).Object.GetInterface<AssetInterface>().Interface.AssetDisplayName);
     var contel = canvas.ActiveSurface.Interface.GetContel(1).Interface;
     Assert.Equal((ContelType.Effect, new MathVector2(40, 30)), (contel.Type, contel.ContelSize));
   }
@@ -89,7 +89,7 @@ public class ModelTests {
     project.MoveSurface(first, new MathVector2(10, -5));
     Assert.Equal(before with { x = before.x + 10, y = before.y - 5 }, second.Interface.CalculateGeometryBoundingBox());
     var transform = second.Interface.MasterSurface.Object.GetInterface<HasTransformInterface>();
-    transform.Position = new MathVector2(0, 0);
+    transform.Interface.Position = new MathVector2(0, 0);
     Assert.Equal(new RectangleF(-before.width / 2, -before.height / 2, before.width, before.height), first.Interface.CalculateGeometryBoundingBox());
   }
 
