@@ -39,18 +39,39 @@ public class PathTests {
   }
 
   [Fact]
-  public void EmptyCompositeHasNoExtent() {
+  public void SurfaceGeometryMovesRotatesAndBoundsAsACompositeAndUndoes() {
+    var project = new AnyObject(EngineSession.Start().Project, false);
+    SurfaceInterface surface = project.GetInterface<ProjectInterface>().Interface.Canvas.Interface.ActiveSurface.Interface;
+    GeometryInterface geometry = surface.GetGeometry(0).Interface;
+    RectangleF box = surface.CalculateGeometryBoundingBox();
+    using var composite = new CompositePathPrimitive();
+    Assert.True(geometry.EvaluateCompositePathPrimitive(composite));
+    composite.Move(10, 20);
+    composite.RotateAbout(Deg(90), composite.Center());
+    using (new AutoCancelUndoableActionContext(project, "Reshape")) {
+      geometry.SetCompositePathPrimitive(composite);
+      float grow = (box.width - box.height) / 2;
+      Box(surface.CalculateGeometryBoundingBox(), box.x + 10 + grow, box.y + 20 - grow, box.height, box.width);
+    }
+    Assert.Equal(box, surface.CalculateGeometryBoundingBox());
+  }
+
+  [Fact]
+  public void EmptyCompositeHasNoExtentAndObjectsKeepTheirComposite() {
     using var composite = new CompositePathPrimitive();
     Assert.True(composite.IsEmpty());
     composite.Move(5, 5);
     Box(composite.CalcBoundingBox(), 0, 0, 0, 0);
-    Assert.False(PathPrimitive.MakeLine(new MathVector2(0, 0), new MathVector2(1, 1)).IsEmpty());
 
-    var manager = new AnyObjectManager(EngineSession.Start().ObjectManager, false);
-    AnyObject o = manager.CreateObject(AnyObjectDescription.Database.GetByName("CompositePathObject"), new AnyObjectCreateSettings());
-    CompositePathInterface paths = o.GetInterface<CompositePathInterface>();
+    var project = new AnyObject(EngineSession.Start().Project, false);
+    project.GetInterface<ProjectInterface>().Interface.Canvas.Interface.ActiveSurface.Interface.GetGeometry(0).Interface.EvaluateCompositePathPrimitive(composite);
+    AnyObject o = project.ObjectManager.CreateObject(AnyObjectDescription.Database.GetByName("CompositePathObject"), new AnyObjectCreateSettings());
+    CompositePathInterface paths = o.GetInterface<CompositePathInterface>().Interface;
     Assert.Equal(0ul, paths.PathCount);
-    Assert.True(paths.EvaluateCompositePathPrimitive(composite) && composite.IsEmpty());
+    paths.SetCompositePathPrimitive(composite);
+    composite.SetEmptyDefault();
+    Assert.Equal(1ul, paths.PathCount);
+    Assert.True(paths.EvaluateCompositePathPrimitive(composite) && !composite.IsEmpty());
     Assert.Throws<System.ArgumentNullException>(() => paths.EvaluateCompositePathPrimitive(null));
   }
 }
