@@ -1,8 +1,8 @@
 /*
  * Wraps a native engine object: its name and ID, the manager that holds it, and its interfaces.
  * GetInterface asks the native side whether the object has the interface class T describes and
- * gives a reference pairing this object with a T that does not own it, or null. SetName follows
- * the native naming rules and reports which one applied.
+ * gives this object paired with a T that does not own it, or null. SetName follows the native naming
+ * rules and reports which one applied.
  */
 namespace Briroza.Engine {
 

@@ -88,8 +88,8 @@ public class ModelTests {
     RectangleF before = second.Interface.CalculateGeometryBoundingBox();
     project.MoveSurface(first, new MathVector2(10, -5));
     Assert.Equal(before with { x = before.x + 10, y = before.y - 5 }, second.Interface.CalculateGeometryBoundingBox());
-    var transform = second.Interface.MasterSurface.Object.GetInterface<HasTransformInterface>().Interface;
-    transform.Position = new MathVector2(0, 0);
+    var transform = second.Interface.MasterSurface.Object.GetInterface<HasTransformInterface>();
+    transform.Interface.Position = new MathVector2(0, 0);
     Assert.Equal(new RectangleF(-before.width / 2, -before.height / 2, before.width, before.height), first.Interface.CalculateGeometryBoundingBox());
   }
 
