@@ -20,7 +20,7 @@ public static class Program {
     try {
       script = Assembly.LoadFrom(Path.GetFullPath(args[0]));
     } catch (Exception e) when (e is IOException || e is BadImageFormatException || e is ArgumentException) {
-      Console.Error.WriteLine($"cannot load script assembly {args[0]}: {e.Message}");
+      Console.Error.WriteLine($"cannot load script assembly {args[0]}: {e.Message.Trim()}");
       return 2;
     }
     var runner = ScriptRunner.Start();

@@ -1,10 +1,23 @@
 using System;
+using System.Linq;
 using Briroza.Engine;
 using Briroza.QAEngineUtilities;
 using Xunit;
+using E = Briroza.Engine;
 using XAssert = Xunit.Assert;
 
 namespace BrirozaEngine.Tests {
+
+[TestFixture]
+public class StartSampleScript {
+  readonly TestProject project;
+  public StartSampleScript(ScriptSelfTestState state, AssetBrowser assets) { project = new TestProject(state.ActiveProject); E.Assert.NotNull(assets); }
+
+  [Test] public void GetsTheSessionProject() { E.Assert.AreEqual(1ul, project.SlideCount); }
+  [Test, Category("Fails")] public void FailsAnAssert() { E.Assert.AreEqual(1, 2); }
+  [Test, Description("throws")] public void Throws() { throw new InvalidOperationException("boom"); }
+  [Test, IgnoreTest] public void Ignored() { throw new InvalidOperationException(); }
+}
 
 public class StartTests {
   private static TestProject NewProject() { return NewProject(out _); }
@@ -12,6 +25,17 @@ public class StartTests {
     var session = EngineSession.Start();
     assets = new TestAssetBrowser(new AssetBrowser(session.AssetBrowser, false));
     return new TestProject(new AnyObject(session.Project, false).GetInterface<ProjectInterface>());
+  }
+
+  [Fact]
+  public void RunnerCountsPassesAndFailuresAndRefusesAMissingAssembly() {
+    var runner = ScriptHost.ScriptRunner.Start();
+    runner.Run(typeof(StartSampleScript).Assembly);
+    XAssert.Equal((1, 2), (runner.Passed, runner.Failed));
+    runner = ScriptHost.ScriptRunner.Start();
+    runner.Run(typeof(StartSampleScript).Assembly, "Fails");
+    XAssert.Equal((0, 1), (runner.Passed, runner.Failed));
+    XAssert.Equal(2, ScriptHost.Program.Main(new[] { "no-such-script.dll" }));
   }
 
   [Fact]
@@ -108,6 +132,90 @@ public class StartTests {
     XAssert.Equal((0ul, rect), (p.GetSurfaceContelCount(other), p.GetContel(surface, LayerIndexOrigin.Top, 0)));
     p.RemoveContelFromSurfaceByIndex(surface, 0);
     XAssert.Equal(0ul, p.GetSurfaceContelCount(surface));
+  }
+
+  [Fact]
+  public void PlaybackStartsPausesAndStops() {
+    var p = NewProject();
+    p.StartPlayback();
+    XAssert.Equal(CanvasPlaybackMode.Play, p.PlaybackMode);
+    p.PausePlayback();
+    XAssert.Equal(CanvasPlaybackMode.Pause, p.PlaybackMode);
+    p.StopPlayback();
+    XAssert.Equal(CanvasPlaybackMode.Stop, p.PlaybackMode);
+  }
+
+  [Fact]
+  public void EachEditUndoesAndRedoesAsOneStep() {
+    var p = NewProject();
+    var surface = p.ActiveSurface;
+    p.AddSlides(3, "S");
+    p.SetSurfaceName(surface, "Wall");
+    p.AddSurfaceAtIndex(LayerIndexOrigin.Bottom, 0);
+    p.StartPlayback();
+    p.Undo();
+    p.Undo();
+    XAssert.Equal((CanvasPlaybackMode.Stop, 1ul, "Wall", 4ul), (p.PlaybackMode, p.SurfaceCount, p.GetSurfaceName(surface), p.SlideCount));
+    p.Undo();
+    p.Undo();
+    XAssert.Equal(1ul, p.SlideCount);
+    XAssert.NotEqual("Wall", p.GetSurfaceName(surface));
+    p.Redo();
+    p.Redo();
+    p.Redo();
+    XAssert.Equal((4ul, "Wall", 2ul, 1ul), (p.SlideCount, p.GetSurfaceName(surface), p.SurfaceCount, p.GetSurfaceIndex(surface)));
+  }
+
+  [Fact]
+  public void AssetBrowsingQueriesByTextAndGivesBuiltInEffects() {
+    NewProject(out var assets);
+    XAssert.Equal(new[] { "builtin://effects/plasma-waves", "builtin://effects/ocean-waves" }, assets.QueryAssetsBySearchText("waves").Select(a => a.ToUrlString()));
+    XAssert.Empty(assets.QueryAssetsBySearchText("no such asset"));
+    var all = assets.GetAllBuiltInAssetsAsList().Select(a => a.ToUrlString()).ToList();
+    XAssert.Equal(3, all.Count);
+    XAssert.Contains(assets.GetRandomExternalAssetReference().ToUrlString(), all);
+  }
+
+  [Fact]
+  public void IndexOriginsCountFromEitherEndAndInsertionMayBeOnePast() {
+    var p = NewProject();
+    var first = p.ActiveSlide;
+    var last = p.AddSlide(SlideIndexOrigin.Right, 0, "Last");
+    var front = p.AddSlide(SlideIndexOrigin.Left, 0, "Front");
+    XAssert.Equal((front, first, last), (p.GetSlide(SlideIndexOrigin.Right, 2), p.GetSlide(SlideIndexOrigin.Left, 1), p.GetSlide(SlideIndexOrigin.Right, 0)));
+    XAssert.Equal(0ul, p.GetSlideIndex(p.AddSlide(SlideIndexOrigin.Right, p.SlideCount)));
+
+    var bottom = p.ActiveSurface;
+    var top = p.AddSurfaceAtIndex(LayerIndexOrigin.Top, 0);
+    XAssert.Equal((top, bottom), (p.GetSurface(p.ActiveSlide, LayerIndexOrigin.Top, 0), p.GetSurface(p.ActiveSlide, LayerIndexOrigin.Top, 1)));
+    var rect = new RectangleF(0, 0, 10, 10);
+    p.AddRectangleWithEffectToSurface(bottom, ExternalAssetReference.Parse("builtin://effects/starfield"), rect);
+    var contel = p.GetContel(bottom, LayerIndexOrigin.Top, 0);
+    p.AddContelToSurfaceByIndex(top, contel, 0);
+    p.AddContelToSurfaceByIndex(top, contel, LayerIndexOrigin.Bottom, 0);
+    XAssert.Equal(2ul, p.GetSurfaceContelCount(top));
+
+    XAssert.Throws<ArgumentOutOfRangeException>(() => p.GetSlide(SlideIndexOrigin.Left, p.SlideCount));
+    XAssert.Throws<ArgumentOutOfRangeException>(() => p.GetSlide(SlideIndexOrigin.Right, p.SlideCount));
+    XAssert.Throws<ArgumentOutOfRangeException>(() => p.AddSlide(p.SlideCount + 1));
+    XAssert.Throws<ArgumentOutOfRangeException>(() => p.MoveSurface(0, 2));
+    XAssert.Throws<ArgumentOutOfRangeException>(() => p.GetContel(bottom, LayerIndexOrigin.Bottom, 1));
+  }
+
+  [Fact]
+  public void NullEmptyMasterAndLastSlideArgumentsAreRefused() {
+    var p = NewProject(out var assets);
+    var surface = p.ActiveSurface;
+    XAssert.Throws<ArgumentNullException>(() => new TestProject(null));
+    XAssert.Throws<ArgumentNullException>(() => new TestAssetBrowser(null));
+    XAssert.Throws<ArgumentNullException>(() => assets.QueryAssetsBySearchText(null));
+    XAssert.Throws<ArgumentNullException>(() => p.ActiveSlide = null);
+    XAssert.Throws<ArgumentNullException>(() => p.HideSurface(null));
+    XAssert.Throws<ArgumentNullException>(() => p.SetSurfaceName(surface, ""));
+    XAssert.Throws<ArgumentNullException>(() => p.AddEllipseWithEffectToSurface(surface, null, new RectangleF(0, 0, 1, 1)));
+    XAssert.Throws<ArgumentNullException>(() => p.GetSurfaceContelCount(surface.Interface.MasterSurface));
+    XAssert.Throws<InvalidOperationException>(() => p.RemoveSlideByIndex(SlideIndexOrigin.Left, 0));
+    XAssert.Equal(1ul, p.SlideCount);
   }
 }
 
