@@ -35,13 +35,13 @@ public class ObjectTests {
     Assert.NotEqual(first.ID, clone.ID);
     Assert.Equal(size + 3, database.Size);
 
-    EditorSettingsInterface settings = clone.GetInterface<EditorSettingsInterface>();
+    EditorSettingsInterface settings = clone.GetInterface<EditorSettingsInterface>().Interface;
     Assert.Equal(EditorSettingsInterface.ClassInterfaceDescription, settings.InterfaceDescription);
     Assert.Equal("EditorSettingsInterface", AnyObjectInterfaceDescription.Database.GetByName("EditorSettingsInterface").Name);
     Assert.NotNull(clone.GetInterface<AnyObjectInterface>());
     Assert.Null(clone.GetInterface<KeyCombinationInterface>());
-    Assert.NotEqual(settings, first.GetInterface<EditorSettingsInterface>());
-    Assert.Equal(new AnyObjectInterfaceReference<EditorSettingsInterface>(clone, settings), new AnyObjectInterfaceReference<EditorSettingsInterface>(database.GetByName("Left 2"), settings));
+    Assert.NotEqual(settings, first.GetInterface<EditorSettingsInterface>().Interface);
+    Assert.Equal(clone.GetInterface<EditorSettingsInterface>(), database.GetByName("Left 2").GetInterface<EditorSettingsInterface>());
 
     foreach (Type t in typeof(AnyObjectInterface).Assembly.GetExportedTypes().Where(t => t.IsSubclassOf(typeof(AnyObjectInterface))))
       Assert.Equal(t.Name, ((AnyObjectInterfaceDescription)t.GetProperty("ClassInterfaceDescription").GetValue(null)).Name);
