@@ -144,6 +144,7 @@ internal class NativeUndoContext {
   public readonly List<(NativeObject Object, Dictionary<FieldInfo, object> Fields)> Before;
   public readonly bool CommitOnClose;
   public bool Closed;
+  public NativeUndoManager.Step Recorded;
 
   public NativeUndoContext(NativeUndoManager undo, string title, bool commitOnClose) {
     Undo = undo;
@@ -178,13 +179,17 @@ internal class NativeUndoManager {
     return new NativeUndoContext(this, title, commitOnClose);
   }
 
-  /// <summary>The outermost context records a step; a nested one folds into it.</summary>
+  /// <summary>
+  /// The outermost context records a step; a nested one folds into it. Committing a recorded
+  /// context again takes the changes made since into its step.
+  /// </summary>
   public void Commit(NativeUndoContext context) {
+    if (context.Recorded != null) context.Recorded.After = Manager.Snapshot();
     if (context.Closed) return;
     context.Closed = true;
     open--;
     if (open > 0) return;
-    Done.Add(new Step { Title = context.Title, Before = context.Before, After = Manager.Snapshot() });
+    Done.Add(context.Recorded = new Step { Title = context.Title, Before = context.Before, After = Manager.Snapshot() });
     Undone.Clear();
   }
 

@@ -95,6 +95,9 @@ public class StartTests {
     XAssert.Equal((-50f, -60f), corner());
     p.RemoveSurfaces();
     XAssert.Equal(0ul, p.SurfaceCount);
+    p.Undo();
+    p.Redo();
+    XAssert.Equal(0ul, p.SurfaceCount);
   }
 
   [Fact]
