@@ -22,8 +22,9 @@ public class AssetTests {
   }
 
   [Fact]
-  public void QueryKeepsOnlyTheCollectionsAndTypesAskedFor() {
-    var browser = new AssetBrowser(EngineSession.Start().AssetBrowser, false);
+  public void QueryKeepsOnlyTheCollectionsTypesAndDatesAskedFor() {
+    var session = EngineSession.Start();
+    var browser = new AssetBrowser(session.AssetBrowser, false);
     var query = new AssetBrowserQuery();
     var result = new AssetBrowserQueryResult();
     browser.ExecuteQuery(result, query);
@@ -41,6 +42,9 @@ public class AssetTests {
     query.SearchText = "PLASMA  waves";
     browser.ExecuteQuery(result, query);
     Assert.Equal(1ul, result.ResultCount);
+    query.MinimumDateAdded = new ScriptSelfTestState(session.ScriptSelfTestState, false).StartTime;
+    browser.ExecuteQuery(result, query);
+    Assert.Equal(0ul, result.ResultCount);
     Assert.Empty(browser.QueryAllBuiltInAssetsAsList(AssetBrowserQueryAssetTypeFlag.Video));
     Assert.Throws<ArgumentNullException>(() => browser.ExecuteQuery(null, query));
   }
