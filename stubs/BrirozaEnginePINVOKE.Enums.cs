@@ -518,7 +518,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr PickableTypeEnumDescription___getInstance() { return NativeEnum<PickableType>.Description; }
   public static int PixelToolActionConvert_IndexToValue(ulong index) { return NativeEnum<PixelToolAction>.IndexToValue(index); }
   public static IntPtr PixelToolActionConvert_ToDisplayString(int value) { return NativeEnum<PixelToolAction>.ToDisplayString(value, true); }
-  public static IntPtr PixelToolActionConvert_ToString(int value) { return NativeEnum<PixelToolAction>.ToString(value, true); }
+  public static IntPtr PixelToolActionConvert_ToString(int value) { return NativeEnum<PixelToolAction>.ToString(value, false); }
   public static int PixelToolActionConvert_ToValue(HandleRef s) { return NativeEnum<PixelToolAction>.ToValue(s); }
   public static ulong PixelToolActionConvert___getValueCount() { return NativeEnum<PixelToolAction>.ValueCount; }
   public static IntPtr PixelToolActionEnumDescription_SWIGUpcast(IntPtr p) { return p; }
@@ -532,14 +532,14 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr ProjectObjectRemoveFlagEnumDescription___getInstance() { return NativeEnum<ProjectObjectRemoveFlag>.Description; }
   public static int ProjectPathConvert_IndexToValue(ulong index) { return NativeEnum<ProjectPath>.IndexToValue(index); }
   public static IntPtr ProjectPathConvert_ToDisplayString(int value) { return NativeEnum<ProjectPath>.ToDisplayString(value, true); }
-  public static IntPtr ProjectPathConvert_ToString(int value) { return NativeEnum<ProjectPath>.ToString(value, true); }
+  public static IntPtr ProjectPathConvert_ToString(int value) { return NativeEnum<ProjectPath>.ToString(value, false); }
   public static int ProjectPathConvert_ToValue(HandleRef s) { return NativeEnum<ProjectPath>.ToValue(s); }
   public static ulong ProjectPathConvert___getValueCount() { return NativeEnum<ProjectPath>.ValueCount; }
   public static IntPtr ProjectPathEnumDescription_SWIGUpcast(IntPtr p) { return p; }
   public static IntPtr ProjectPathEnumDescription___getInstance() { return NativeEnum<ProjectPath>.Description; }
   public static int ProjectSaveMethodConvert_IndexToValue(ulong index) { return NativeEnum<ProjectSaveMethod>.IndexToValue(index); }
   public static IntPtr ProjectSaveMethodConvert_ToDisplayString(int value) { return NativeEnum<ProjectSaveMethod>.ToDisplayString(value, true); }
-  public static IntPtr ProjectSaveMethodConvert_ToString(int value) { return NativeEnum<ProjectSaveMethod>.ToString(value, true); }
+  public static IntPtr ProjectSaveMethodConvert_ToString(int value) { return NativeEnum<ProjectSaveMethod>.ToString(value, false); }
   public static int ProjectSaveMethodConvert_ToValue(HandleRef s) { return NativeEnum<ProjectSaveMethod>.ToValue(s); }
   public static ulong ProjectSaveMethodConvert___getValueCount() { return NativeEnum<ProjectSaveMethod>.ValueCount; }
   public static IntPtr ProjectSaveMethodEnumDescription_SWIGUpcast(IntPtr p) { return p; }

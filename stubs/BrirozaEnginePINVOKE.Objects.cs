@@ -68,7 +68,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static uint AnyObjectManager___getOriginalDataVersionNumber(HandleRef self) { return Manager(self).OriginalDataVersion; }
   public static bool AnyObjectManager___hasUndoableActionManager(HandleRef self) { return Manager(self).Undo != null; }
   public static IntPtr AnyObjectManager___getUndoableActionManager(HandleRef self) { return NativeHandles.Of(Manager(self).Undo); }
-  public static bool AnyObjectManager___hasAssetManager(HandleRef self) { return Manager(self).AssetManager != null; }
+  public static bool AnyObjectManager___hasAssetManager(HandleRef self) { return Manager(self).HasAssetManager; }
   public static bool AnyObjectManager___isDirty(HandleRef self) { return Manager(self).Undo.Done.Count > 0; }
   public static IntPtr AnyObjectManager___getDatabase(HandleRef self) { return self.Handle; }
   public static void delete_AnyObjectManager(HandleRef self) { NativeHandles.Forget(self); }

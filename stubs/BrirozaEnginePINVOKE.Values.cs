@@ -26,8 +26,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static void ValueInstance_delete(long cPtr) { NativeBlocks.Free(new IntPtr(cPtr)); }
 
   public static IntPtr TypeMetadata___getName(HandleRef self) {
-    object o = NativeHandles.Get<object>(self);
-    return NativeStrings.Kept(o is NativeTypeMetadata t ? t.Name : (o as NativeObject)?.Name);
+    return NativeStrings.Kept(NativeHandles.Get<NativeTypeMetadata>(self)?.Name);
   }
 
   public static void delete_DateTime(HandleRef self) { NativeHandles.Forget(self); }

@@ -1,7 +1,7 @@
 /*
  * Stands in for the native engine libraries: the TimelineVideoDecoder entries. The decoder is a
  * device-like part of the engine that is not rebuilt here: Create answers whether the file exists
- * and can be opened for reading, and keeps its path; nothing is ever decoded.
+ * and can be opened for reading; nothing is ever decoded.
  */
 using System;
 using System.IO;
@@ -9,24 +9,19 @@ using System.Runtime.InteropServices;
 
 namespace Briroza.Engine {
 
-internal class NativeVideoDecoder {
-  public string FilePath;
-}
+internal class NativeVideoDecoder { }
 
 internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr new_TimelineVideoDecoder() { return NativeHandles.Of(new NativeVideoDecoder()); }
   public static void delete_TimelineVideoDecoder(HandleRef self) { NativeHandles.Forget(self); }
 
   public static bool TimelineVideoDecoder_Create(HandleRef self, HandleRef filePath) {
-    NativeVideoDecoder decoder = NativeHandles.Get<NativeVideoDecoder>(self);
-    decoder.FilePath = null;
     string path = NativeStrings.In(filePath);
     try {
       using (File.OpenRead(path)) { }
     } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) {
       return false;
     }
-    decoder.FilePath = path;
     return true;
   }
 }

@@ -79,7 +79,7 @@ internal class NativeObjectManager {
   public readonly NativeUndoManager Undo;
 
   public uint ReadDataVersion, OriginalDataVersion;
-  public object AssetManager;
+  public bool HasAssetManager;
 
   public NativeObjectManager() { Undo = new NativeUndoManager(this); }
 
@@ -171,17 +171,20 @@ internal class NativeUndoManager {
   public readonly List<Step> Done = new List<Step>();
   public readonly List<Step> Undone = new List<Step>();
   private int open;
+  private NativeUndoContext outermost;
 
   public NativeUndoManager(NativeObjectManager manager) { Manager = manager; }
 
   public NativeUndoContext Open(string title, bool commitOnClose) {
-    open++;
-    return new NativeUndoContext(this, title, commitOnClose);
+    NativeUndoContext context = new NativeUndoContext(this, title, commitOnClose);
+    if (open++ == 0) outermost = context;
+    return context;
   }
 
   /// <summary>
-  /// The outermost context records a step; a nested one folds into it. Committing a recorded
-  /// context again takes the changes made since into its step.
+  /// The step runs from the outermost context's opening to the commit that closes the last open
+  /// context; a nested one folds into it. Committing a recorded context again takes the changes
+  /// made since into its step.
   /// </summary>
   public void Commit(NativeUndoContext context) {
     if (context.Recorded != null) context.Recorded.After = Manager.Snapshot();
@@ -189,7 +192,7 @@ internal class NativeUndoManager {
     context.Closed = true;
     open--;
     if (open > 0) return;
-    Done.Add(context.Recorded = new Step { Title = context.Title, Before = context.Before, After = Manager.Snapshot() });
+    Done.Add(context.Recorded = outermost.Recorded = new Step { Title = outermost.Title, Before = outermost.Before, After = Manager.Snapshot() });
     Undone.Clear();
   }
 

@@ -38,6 +38,8 @@ internal class NativeProject : NativeObject {
   /// one slide following it, and one surface.</summary>
   public static NativeProject Create(NativeObjectManager manager) {
     NativeProject project = manager.Add(new NativeProject { Name = "Untitled Project" });
+    manager.ReadDataVersion = manager.OriginalDataVersion = project.DataVersion;
+    manager.HasAssetManager = true;
     project.ActiveScanSession = manager.Add(new NativeScanSession { Name = "Scan Session 1" });
     project.ScanSessions.Add(project.ActiveScanSession);
     NativeCanvas canvas = project.Canvas = manager.Add(new NativeCanvas { Name = "Canvas" });
@@ -180,7 +182,15 @@ internal class NativeSurface : NativeObject, INativeCompositePathHolder {
   /// <summary>The master surface holds the name, geometry and transform of every surface following it.</summary>
   public NativeSurface MasterSurface { get { return Master ?? this; } }
 
-  public NativeCompositePathPrimitive CompositePath { get { return MasterSurface.Geometry; } set { MasterSurface.Geometry = value; } }
+  /// <summary>Setting the geometry keeps the position at its centre, as a new surface has it.</summary>
+  public NativeCompositePathPrimitive CompositePath {
+    get { return MasterSurface.Geometry; }
+    set {
+      MasterSurface.Geometry = value;
+      Vector2 c = value.Center();
+      MasterSurface.Position = new MathVector2(c.X, c.Y);
+    }
+  }
   public bool InvertComposite { get; set; }
 
   public Vector2 Centre { get { return new Vector2(Position.x, Position.y); } }
@@ -195,8 +205,13 @@ internal class NativeSurface : NativeObject, INativeCompositePathHolder {
     Rotation = new Angle(Rotation.radians + radians);
   }
 
-  /// <summary>The points of the geometry's first path, the surface's outline.</summary>
-  public List<Vector2> Outline { get { return Geometry.Paths[0].Points; } }
+  /// <summary>The points of the geometry's first path, the surface's outline; an empty geometry gets one.</summary>
+  public List<Vector2> Outline {
+    get {
+      if (Geometry.Paths.Count == 0) Geometry.Paths.Add(new NativePathPrimitive { Closed = true });
+      return Geometry.Paths[0].Points;
+    }
+  }
 }
 
 [NativeClass(typeof(ContelObject))]

@@ -8,8 +8,6 @@ public record struct RectangleI {
   public int y;
   public int width;
   public int height;
-
-  public RectangleI(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
 }
 
 }

@@ -6,8 +6,6 @@ namespace Briroza.Engine {
 public record struct SizeF {
   public float width;
   public float height;
-
-  public SizeF(float width, float height) { this.width = width; this.height = height; }
 }
 
 }

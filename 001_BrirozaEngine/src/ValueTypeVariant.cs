@@ -7,8 +7,6 @@ namespace Briroza.Engine {
 public record struct ValueTypeVariant {
   public ValueType type;
   public uint subtype;
-
-  public ValueTypeVariant(ValueType type, uint subtype) { this.type = type; this.subtype = subtype; }
 }
 
 }

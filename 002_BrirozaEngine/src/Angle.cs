@@ -1,6 +1,6 @@
 /*
  * An angle as the engine holds it, in radians, copied by value out of native memory. It is made
- * from Degrees or Radians; AlmostEquals takes its tolerance in radians.
+ * from Degrees or from radians; AlmostEquals takes its tolerance in radians.
  */
 namespace Briroza.Engine {
 
@@ -10,8 +10,6 @@ public record struct Angle : IAlmostEquals<Angle> {
   public Angle(float radians) { this.radians = radians; }
 
   public Angle(Degrees degrees) : this((float)(degrees.value * System.Math.PI / 180.0)) { }
-
-  public Angle(Radians radians) : this(radians.value) { }
 
   public bool AlmostEquals(Angle other, float tolerance) {
     return System.Math.Abs(radians - other.radians) <= tolerance;

@@ -9,8 +9,6 @@ public record struct Color4u8 {
   public byte b;
   public byte a;
 
-  public Color4u8(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
-
   public static void Color4u8deleteInstance(long cPtr) {
     BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
   }

@@ -7,8 +7,6 @@ public record struct MathAngleAxis {
   public MathVector3 axis;
   public Radians angle;
 
-  public MathAngleAxis(MathVector3 axis, Radians angle) { this.axis = axis; this.angle = angle; }
-
   public static void MathAngleAxisdeleteInstance(long cPtr) {
     BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
   }

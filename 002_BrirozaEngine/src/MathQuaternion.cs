@@ -10,8 +10,6 @@ public record struct MathQuaternion {
   public float z;
   public float w;
 
-  public MathQuaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-
   public static void MathQuaterniondeleteInstance(long cPtr) {
     BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
   }

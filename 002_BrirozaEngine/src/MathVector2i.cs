@@ -8,8 +8,6 @@ public record struct MathVector2i {
   public int x;
   public int y;
 
-  public MathVector2i(int x, int y) { this.x = x; this.y = y; }
-
   public static void MathVector2ideleteInstance(long cPtr) {
     BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
   }

@@ -10,8 +10,6 @@ public record struct MathVector4 : IAlmostEquals<MathVector4> {
   public float z;
   public float w;
 
-  public MathVector4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-
   public bool AlmostEquals(MathVector4 other, float tolerance) {
     return System.Math.Abs(x - other.x) <= tolerance && System.Math.Abs(y - other.y) <= tolerance && System.Math.Abs(z - other.z) <= tolerance && System.Math.Abs(w - other.w) <= tolerance;
   }

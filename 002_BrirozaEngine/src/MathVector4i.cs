@@ -10,8 +10,6 @@ public record struct MathVector4i {
   public int z;
   public int w;
 
-  public MathVector4i(int x, int y, int z, int w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-
   public static void MathVector4ideleteInstance(long cPtr) {
     BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
   }

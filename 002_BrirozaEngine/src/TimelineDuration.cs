@@ -6,8 +6,6 @@ namespace Briroza.Engine {
 public record struct TimelineDuration {
   public double seconds;
 
-  public TimelineDuration(double seconds) { this.seconds = seconds; }
-
   public static void TimelineDurationdeleteInstance(long cPtr) {
     BrirozaEnginePINVOKE.ValueInstance_delete(cPtr);
   }

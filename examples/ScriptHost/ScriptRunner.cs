@@ -34,7 +34,7 @@ public class ScriptRunner {
         && (category == null || m.GetCustomAttribute<CategoryAttribute>()?.Category == category));
       foreach (var method in tests.OrderBy(m => m.MetadataToken))
         RunTest(method.GetCustomAttribute<DescriptionAttribute>()?.Description ?? method.Name,
-          () => method.Invoke(method.IsStatic ? null : instance ??= Create(fixture), null));
+          () => method.Invoke(instance ??= Create(fixture), null));
     }
   }
 

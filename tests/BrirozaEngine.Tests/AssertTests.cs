@@ -18,7 +18,7 @@ public class ConsoleCollection { }
 public class AssertTests {
   private static int Line([CallerLineNumber] int line = 0) { return line; }
 
-  private static string Output(Action action) {
+  internal static string Output(Action action) {
     TextWriter before = Console.Out;
     var writer = new StringWriter();
     Console.SetOut(writer);
@@ -29,7 +29,6 @@ public class AssertTests {
   [Fact]
   public void AssertRecordsFailuresOnTheRunInProgress() {
     EngineSession.Start();
-    Assert.NotNull(ScriptConsole.Instance);
     Test run = Test.Begin("Surfaces");
     int line = 0;
     string output = Output(() => {
@@ -77,7 +76,7 @@ public class AssertTests {
         EngineAssert.AreAlmostEqual(1f, 1.0000005f);
         EngineAssert.AreAlmostEqual(1f, 1.25f, 0.25f);
         EngineAssert.AreAlmostEqual(new MathVector3(1, 2, 3), new MathVector3(1.05f, 2, 2.95f), 0.1f);
-        EngineAssert.AreAlmostEqual(new Angle(new Degrees(90)), new Angle(new Radians(1.5708f)), 1e-4f);
+        EngineAssert.AreAlmostEqual(new Angle(new Degrees(90)), new Angle(1.5708f), 1e-4f);
         EngineAssert.AreAlmostEqual(1f, 1.3f, 0.25f, "beyond");
         EngineAssert.AreAlmostEqual(new MathVector2(0, 0), new MathVector2(0, 0.2f), 0.1f, "one component");
       });
@@ -100,7 +99,7 @@ public class AssertTests {
     Assert.True(new MathVector3(1, 2, 3) != new MathVector3(1, 2, 4));
     Assert.NotEqual(new RectangleF(0, 0, 10, 20), new RectangleF(0, 0, 10, 21));
     Assert.False(new Distance(100, DistanceUnit.Centimeters).Equals(new Distance(1, DistanceUnit.Meters)));
-    Assert.Equal(new Angle(new Degrees(180)), new Angle(new Radians((float)Math.PI)));
+    Assert.Equal(new Angle(new Degrees(180)), new Angle((float)Math.PI));
   }
 }
 

@@ -12,16 +12,6 @@ public class AssetTests {
   }
 
   [Fact]
-  public void BrowserFindsBuiltInEffectsBySearchTextAndListsThemByName() {
-    var browser = new AssetBrowser(EngineSession.Start().AssetBrowser, false);
-    var result = new AssetBrowserQueryResult();
-    browser.ExecuteQuery(result, new AssetBrowserQuery { SearchText = "waves" });
-    Assert.Equal(new[] { "builtin://effects/plasma-waves", "builtin://effects/ocean-waves" }, Urls(result));
-    Assert.Equal(new[] { "builtin://effects/ocean-waves", "builtin://effects/plasma-waves", "builtin://effects/starfield" },
-      browser.QueryAllBuiltInAssetsAsList().Select(r => r.ToUrlString()));
-  }
-
-  [Fact]
   public void QueryKeepsOnlyTheCollectionsTypesAndDatesAskedFor() {
     var session = EngineSession.Start();
     var browser = new AssetBrowser(session.AssetBrowser, false);

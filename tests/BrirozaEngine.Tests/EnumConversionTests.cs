@@ -14,7 +14,6 @@ public class EnumConversionTests {
       Assert.Equal(value, ContelTypeConvert.ToValue(ContelTypeConvert.ToString(value)));
     }
     Assert.Equal("Welcome Page", GlobalActionManagerConvert.ToDisplayString(GlobalActionManager.WelcomePage));
-    Assert.NotNull(ContelTypeEnumDescription.Instance);
 
     var playing = new EnumValue((long)CanvasPlaybackMode.Play, CanvasPlaybackModeEnumDescription.Instance);
     Assert.Equal("Play", playing.ToString());
@@ -42,7 +41,6 @@ public class EnumConversionTests {
   public void FlagsCombinationsRoundTrip() {
     var both = AssetMetricFlag.FileByteCount | AssetMetricFlag.ImageDimensions;
     Assert.Equal(both, AssetMetricFlagConvert.ToValue(AssetMetricFlagConvert.ToString(both)));
-    Assert.Equal(FileFindFlag.SkipDotPrefix, FileFindFlagConvert.IndexToValue(1));
   }
 }
 

@@ -115,6 +115,16 @@ public class ObjectTests {
     Assert.Equal(new[] { "A", "B" }, new[] { first.Name, second.Name });
     manager.UndoableActionManager.GoToPreviousActionContext();
     Assert.Equal(new[] { "EditorSettings", "EditorSettings 2" }, new[] { first.Name, second.Name });
+
+    using (var outer = new AutoCancelUndoableActionContext(first, "Outer closes first")) {
+      first.SetName("D");
+      var inner = new AutoCommitUndoableActionContext(first, "Inner");
+      second.SetName("E");
+      outer.Commit();
+      inner.Dispose();
+    }
+    manager.UndoableActionManager.GoToPreviousActionContext();
+    Assert.Equal(new[] { "EditorSettings", "EditorSettings 2" }, new[] { first.Name, second.Name });
   }
 }
 

@@ -19,6 +19,7 @@ public class StartSampleScript {
   [Test, IgnoreTest] public void Ignored() { throw new InvalidOperationException(); }
 }
 
+[Collection("Console")]
 public class StartTests {
   private static TestProject NewProject() { return NewProject(out _); }
   private static TestProject NewProject(out TestAssetBrowser assets) {
@@ -29,10 +30,16 @@ public class StartTests {
 
   [Fact]
   public void RunnerCountsPassesAndFailuresAndRefusesAMissingAssembly() {
+    int exitCode = 0, exampleExitCode = 1;
+    string output = AssertTests.Output(() => {
+      exitCode = ScriptHost.Program.Main(new[] { typeof(StartSampleScript).Assembly.Location });
+      exampleExitCode = ScriptHost.Program.Main(new[] { typeof(ExampleScript.SurfaceScript).Assembly.Location });
+    });
+    XAssert.Equal((1, 0), (exitCode, exampleExitCode));
+    XAssert.Contains("FAIL  throws: boom\n", output.Replace("\r", ""));
+    XAssert.Contains("1 passed, 2 failed\n", output.Replace("\r", ""));
+    XAssert.Contains("2 passed, 0 failed\n", output.Replace("\r", ""));
     var runner = ScriptHost.ScriptRunner.Start();
-    runner.Run(typeof(StartSampleScript).Assembly);
-    XAssert.Equal((1, 2), (runner.Passed, runner.Failed));
-    runner = ScriptHost.ScriptRunner.Start();
     runner.Run(typeof(StartSampleScript).Assembly, "Fails");
     XAssert.Equal((0, 1), (runner.Passed, runner.Failed));
     XAssert.Equal(2, ScriptHost.Program.Main(new[] { "no-such-script.dll" }));
@@ -175,7 +182,7 @@ public class StartTests {
     XAssert.Equal(new[] { "builtin://effects/plasma-waves", "builtin://effects/ocean-waves" }, assets.QueryAssetsBySearchText("waves").Select(a => a.ToUrlString()));
     XAssert.Empty(assets.QueryAssetsBySearchText("no such asset"));
     var all = assets.GetAllBuiltInAssetsAsList().Select(a => a.ToUrlString()).ToList();
-    XAssert.Equal(3, all.Count);
+    XAssert.Equal(new[] { "builtin://effects/ocean-waves", "builtin://effects/plasma-waves", "builtin://effects/starfield" }, all);
     XAssert.Contains(assets.GetRandomExternalAssetReference().ToUrlString(), all);
   }
 

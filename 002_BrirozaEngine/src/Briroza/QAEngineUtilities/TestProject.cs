@@ -1010,7 +1010,7 @@ namespace Briroza.QAEngineUtilities
 			if (surface == null)
 				throw new ArgumentNullException ("surface", "The surface was not specified");
 		
-			using (var actionContext = new Engine.AutoCancelUndoableActionContext (project.Object, "Remove Point from Surface")) {
+			using (var actionContext = new Engine.AutoCancelUndoableActionContext (project.Object, "Insert Point on Surface Edge")) {
 				// pointIndex is passed on unchanged, with no range check at this level.
 				project.Interface.RemovePointFromSurface (surface, pointIndex);
 
