@@ -22,7 +22,6 @@ internal class NativeCompositePathObject : NativeObject, INativeCompositePathHol
 
 internal static partial class BrirozaEnginePINVOKE {
   private static NativePathShape PathShape(HandleRef h) { return NativeHandles.Get<NativePathShape>(h); }
-  private static Vector2 PathVector(MathVector2 v) { return new Vector2(v.x, v.y); }
   private static float PathRadians(Angle a) { return (float)a.radians; }
   private static IntPtr PathCenter(HandleRef h) { Vector2 c = PathShape(h).Center(); return NativeBlocks.Out(new MathVector2(c.X, c.Y)); }
   private static IntPtr PathBounds(HandleRef h) {
@@ -32,14 +31,14 @@ internal static partial class BrirozaEnginePINVOKE {
 
   public static IntPtr PathPrimitive___makeRectangle(float x, float y, float w, float h) { return NativeHandles.Of(NativePathPrimitive.Rectangle(x, y, w, h)); }
   public static IntPtr PathPrimitive___makeEllipse(float x, float y, float w, float h) { return NativeHandles.Of(NativePathPrimitive.Ellipse(x, y, w, h)); }
-  public static IntPtr PathPrimitive___makeLine(MathVector2 p1, MathVector2 p2) { return NativeHandles.Of(NativePathPrimitive.Line(PathVector(p1), PathVector(p2))); }
+  public static IntPtr PathPrimitive___makeLine(MathVector2 p1, MathVector2 p2) { return NativeHandles.Of(NativePathPrimitive.Line(Vec(p1), Vec(p2))); }
   public static void delete_PathPrimitive(HandleRef self) { NativeHandles.Forget(self); }
   public static bool PathPrimitive___isEmpty(HandleRef self) { return PathShape(self).IsEmpty; }
   public static void PathPrimitive___move(HandleRef self, float dx, float dy) { PathShape(self).Move(dx, dy); }
   public static void PathPrimitive___expand(HandleRef self, float pixels) { PathShape(self).Expand(pixels); }
   public static void PathPrimitive___rotate(HandleRef self, Angle angle) { PathShape(self).RotateAbout(PathRadians(angle), PathShape(self).Center()); }
-  public static void PathPrimitive___rotateAbout(HandleRef self, Angle angle, MathVector2 c) { PathShape(self).RotateAbout(PathRadians(angle), PathVector(c)); }
-  public static void PathPrimitive___scaleAbout(HandleRef self, float sx, float sy, MathVector2 c) { PathShape(self).ScaleAbout(sx, sy, PathVector(c)); }
+  public static void PathPrimitive___rotateAbout(HandleRef self, Angle angle, MathVector2 c) { PathShape(self).RotateAbout(PathRadians(angle), Vec(c)); }
+  public static void PathPrimitive___scaleAbout(HandleRef self, float sx, float sy, MathVector2 c) { PathShape(self).ScaleAbout(sx, sy, Vec(c)); }
   public static void PathPrimitive___flipHorizontallyAbout(HandleRef self, float x) { PathShape(self).FlipHorizontallyAbout(x); }
   public static void PathPrimitive___flipVerticallyAbout(HandleRef self, float y) { PathShape(self).FlipVerticallyAbout(y); }
   public static IntPtr PathPrimitive___center(HandleRef self) { return PathCenter(self); }

@@ -40,10 +40,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr ScriptSelfTestState___getHomePageUrl(HandleRef self) { return NativeHandles.Of(new NativeUrl(SelfTest(self).HomePage)); }
   public static IntPtr ScriptSelfTestState___getStartTime(HandleRef self) { return NativeValue<System.DateTime>.Out(SelfTest(self).Started); }
   public static IntPtr ScriptSelfTestState___getUpTime(HandleRef self) { return NativeValue<TimeSpan>.Out(System.DateTime.UtcNow - SelfTest(self).Started); }
-  public static IntPtr ScriptSelfTestState___getActiveProject(HandleRef self) {
-    IntPtr p = NativeHandles.Of(SelfTest(self).ActiveProject);
-    return NativeBlocks.Out(new AnyObjectInterfaceReferencePointers(p, p));
-  }
+  public static IntPtr ScriptSelfTestState___getActiveProject(HandleRef self) { return Pair(SelfTest(self).ActiveProject); }
   public static IntPtr ScriptSelfTestState___getInstanceID(HandleRef self) { return NativeHandles.Of(new NativeUuid(SelfTest(self).InstanceId)); }
   public static void ScriptSelfTestState___setFileSystemPath(HandleRef self, HandleRef value) { SelfTestKeep(self, NativeFileSystemPath.Of(value)); }
   public static IntPtr ScriptSelfTestState___getFileSystemPath(HandleRef self) { return NativeHandles.Of(new NativeFileSystemPath(SelfTestValue<string>(self))); }
