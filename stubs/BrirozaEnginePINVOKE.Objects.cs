@@ -1,8 +1,8 @@
 /*
  * Stands in for the native engine libraries: the BrirozaEnginePINVOKE entries of objects, their
  * descriptions, managers, databases, references and undoable action contexts, over the object core
- * of NativeObjects.cs. An object and all of its interfaces share one handle; a manager's database
- * is the manager's own object list and shares its handle.
+ * of NativeObjects.cs. Each interface of an object has its own handle, which entries resolve to the
+ * object; a manager's database is the manager's own object list and shares its handle.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -35,15 +35,17 @@ internal static partial class BrirozaEnginePINVOKE {
   public static int AnyObject_SetName__SWIG_0(HandleRef self, HandleRef name, int flags) { return (int)Obj(self).SetName(NativeStrings.In(name), (AnyObjectSetNameFlag)flags); }
   public static IntPtr AnyObject___classGetObjectDescription() { return NativeTypes.Of<AnyObject>(); }
 
-  /// <summary>The object's own handle when it has the interface; a zero description is AnyObjectInterface.</summary>
+  /// <summary>The handle of that interface of the object when it has it; a zero description is AnyObjectInterface.</summary>
   public static IntPtr AnyObject_GetInterface(HandleRef self, HandleRef description) {
     NativeObject o = Obj(self);
-    var d = NativeHandles.Get<NativeInterfaceDescription>(description);
-    return o != null && (description.Handle == IntPtr.Zero || o.Description.Interfaces.Contains(d)) ? self.Handle : IntPtr.Zero;
+    var d = NativeHandles.Get<NativeInterfaceDescription>(description.Handle == IntPtr.Zero ? NativeTypes.Of<AnyObjectInterface>() : description.Handle);
+    return o != null && o.Description.Interfaces.Contains(d) ? NativeHandles.Of(NativeInterface.Of(o, d)) : IntPtr.Zero;
   }
 
-  /// <summary>Interfaces share their object's handle, so this is the object's first interface.</summary>
-  public static IntPtr AnyObjectInterface___getInterfaceDescription(HandleRef self) { NativeObject o = Obj(self); return o == null ? IntPtr.Zero : NativeHandles.Of(o.Description.Interfaces[0]); }
+  /// <summary>The interface a handle stands for: its own, or for an object's handle the object's first.</summary>
+  private static NativeInterfaceDescription InterfaceOf(HandleRef h) { return NativeHandles.Get<NativeInterface>(h)?.Description ?? Obj(h)?.Description.Interfaces[0]; }
+
+  public static IntPtr AnyObjectInterface___getInterfaceDescription(HandleRef self) { return NativeHandles.Of(InterfaceOf(self)); }
   public static ulong AnyObjectInterface___getHash(HandleRef self) { return (ulong)self.Handle; }
 
   // Descriptions

@@ -1,8 +1,8 @@
 /*
  * Stands in for the native engine libraries: the BrirozaEnginePINVOKE entries of the project model
  * (project, canvas, slides, surfaces, contels, transforms, assets, effects and scan sessions),
- * over the objects of NativeScene.cs. References go out as a block of two equal pointers (object
- * and interface share one handle); errors the wrappers check for are set as pending exceptions.
+ * over the objects of NativeScene.cs. References go out as a block of two equal pointers (both the
+ * object's handle); errors the wrappers check for are set as pending exceptions.
  */
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,8 @@
 /*
  * Stands in for the native engine libraries: the entries of the value types. A struct copied out
  * of native memory is freed through one entry; the engine's DateTime and TimeDuration are stand-in
- * objects holding a System.DateTime and a System.TimeSpan; type metadata gives its name.
+ * objects holding a System.DateTime and a System.TimeSpan; type metadata gives its name (an
+ * interface's is its description's).
  */
 using System;
 using System.Runtime.InteropServices;
@@ -26,7 +27,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static void ValueInstance_delete(long cPtr) { NativeBlocks.Free(new IntPtr(cPtr)); }
 
   public static IntPtr TypeMetadata___getName(HandleRef self) {
-    return NativeStrings.Kept(NativeHandles.Get<NativeTypeMetadata>(self)?.Name);
+    return NativeStrings.Kept((NativeHandles.Get<NativeTypeMetadata>(self) ?? InterfaceOf(self))?.Name);
   }
 
   public static void delete_DateTime(HandleRef self) { NativeHandles.Forget(self); }

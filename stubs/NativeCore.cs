@@ -1,6 +1,7 @@
 /*
  * Stands in for the native engine libraries, which are not on this machine: the core that every
- * stand-in entry uses. One handle table gives each stand-in object one stable pointer; strings
+ * stand-in entry uses. One handle table gives each stand-in object one stable pointer (an
+ * object's interface resolves to the object wherever an entry asks for something else); strings
  * cross as zero-terminated UTF-8; structs go out as unmanaged blocks; one pending exception is
  * kept per thread for the two SWIGPendingException classes.
  */
@@ -30,7 +31,8 @@ internal static class NativeHandles {
 
   public static T Get<T>(IntPtr p) where T : class {
     lock (objects) {
-      return objects.TryGetValue(p, out object o) ? o as T : null;
+      if (!objects.TryGetValue(p, out object o)) return null;
+      return (o is NativeInterface i && !(o is T) ? i.Object : o) as T;
     }
   }
 

@@ -1,6 +1,7 @@
 /*
  * Stands in for the native engine libraries: the one generic helper behind every enum converter
- * and enum description entry. Members are walked in declaration order; names cross as UTF-8.
+ * and enum description entry. Members are walked in declaration order, a last Count member left
+ * out; names cross as UTF-8.
  * The table of every enumeration with a description is what the description database and the
  * alias and enumerant indexing entries read.
  */
@@ -26,7 +27,7 @@ internal class NativeEnumDescription {
 }
 
 internal static class NativeEnum<T> where T : struct, Enum {
-  private static readonly T[] values = typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (T)f.GetValue(null)).ToArray();
+  private static readonly T[] values = NativeEnumTable.Fields(typeof(T)).Select(f => (T)f.GetValue(null)).ToArray();
   private static readonly NativeEnumDescription description = new NativeEnumDescription(typeof(T), Name, DisplayName);
 
   public static ulong ValueCount { get { return (ulong)values.Length; } }
@@ -60,8 +61,14 @@ internal static class NativeEnumTable {
 
   public static NativeEnumDescription Description(Type t) { return NativeHandles.Get<NativeEnumDescription>((IntPtr)typeof(NativeEnum<>).MakeGenericType(t).GetProperty("Description").GetValue(null)); }
 
-  /// <summary>The enumerant names in declaration order, the order of the converters' indexes.</summary>
-  public static string[] Enumerants(Type t) { return t.GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => f.Name).ToArray(); }
+  /// <summary>The enumerants in declaration order, less a last one named Count (a loop bound, not a value).</summary>
+  public static FieldInfo[] Fields(Type t) {
+    FieldInfo[] fields = t.GetFields(BindingFlags.Public | BindingFlags.Static);
+    return fields.Length > 0 && fields[fields.Length - 1].Name == "Count" ? fields[..^1] : fields;
+  }
+
+  /// <summary>The enumerant names in the order of the converters' indexes.</summary>
+  public static string[] Enumerants(Type t) { return Fields(t).Select(f => f.Name).ToArray(); }
 }
 
 }

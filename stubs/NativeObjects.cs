@@ -1,9 +1,11 @@
 /*
  * Stands in for the native engine libraries: the core of its object model. Every engine thing is a
- * NativeObject held by a NativeObjectManager; its interfaces share its handle. A manager's undo
- * manager records steps as snapshots of the manager's objects and restores them in place, so
- * handles stay valid across undo and redo. Each object carries the description of the wrapper class
- * it stands for (NativeTypes, at the end), which says which interfaces it has.
+ * NativeObject held by a NativeObjectManager; each interface AnyObject_GetInterface hands out is a
+ * NativeInterface with a handle of its own that entries resolve to the object. A manager's undo
+ * manager records steps as snapshots of the manager's objects and changes back or again only what
+ * a step changed, in place, so handles stay valid across undo and redo. Each object carries the
+ * description of the wrapper class it stands for (NativeTypes, at the end), which says which
+ * interfaces it has.
  */
 using System;
 using System.Collections;
@@ -52,14 +54,25 @@ internal class NativeObject {
     return Fields(GetType()).ToDictionary(f => f, f => Copy(f.GetValue(this)));
   }
 
-  public void Restore(Dictionary<FieldInfo, object> snapshot) {
-    foreach (var entry in snapshot) entry.Key.SetValue(this, Copy(entry.Value));
+  /// <summary>Sets the fields to the snapshot's values; given the state it is changed from, only those that differ.</summary>
+  public void Restore(Dictionary<FieldInfo, object> snapshot, Dictionary<FieldInfo, object> from = null) {
+    foreach (var entry in snapshot)
+      if (from == null || !Same(from[entry.Key], entry.Value)) entry.Key.SetValue(this, Copy(entry.Value));
   }
 
   private static IEnumerable<FieldInfo> Fields(Type t) {
     for (; t != null && t != typeof(object); t = t.BaseType)
       foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
         if (!f.IsInitOnly) yield return f;
+  }
+
+  /// <summary>Equal values; lists item by item and cloneable values field by field.</summary>
+  private static bool Same(object a, object b) {
+    if (a is IList x && b is IList y && a.GetType().IsGenericType)
+      return x.Count == y.Count && Enumerable.Range(0, x.Count).All(i => Same(x[i], y[i]));
+    if (a is ICloneable && !(a is string) && b != null && a.GetType() == b.GetType())
+      return Fields(a.GetType()).All(f => Same(f.GetValue(a), f.GetValue(b)));
+    return Equals(a, b);
   }
 
   private static object Copy(object value) {
@@ -70,6 +83,29 @@ internal class NativeObject {
       return copy;
     }
     return value;
+  }
+}
+
+/// <summary>
+/// One interface of one object, as AnyObject_GetInterface hands it out: one per pair, kept, so the
+/// same interface asked for twice has the same handle. NativeHandles resolves its handle to the
+/// object for every entry that asks for something else.
+/// </summary>
+internal class NativeInterface {
+  private static readonly Dictionary<(NativeObject, NativeInterfaceDescription), NativeInterface> kept = new Dictionary<(NativeObject, NativeInterfaceDescription), NativeInterface>();
+  public readonly NativeObject Object;
+  public readonly NativeInterfaceDescription Description;
+
+  private NativeInterface(NativeObject o, NativeInterfaceDescription d) {
+    Object = o;
+    Description = d;
+  }
+
+  public static NativeInterface Of(NativeObject o, NativeInterfaceDescription d) {
+    lock (kept) {
+      if (!kept.TryGetValue((o, d), out NativeInterface i)) kept[(o, d)] = i = new NativeInterface(o, d);
+      return i;
+    }
   }
 }
 
@@ -124,11 +160,23 @@ internal class NativeObjectManager {
     return Objects.Select(o => (o, o.Snapshot())).ToList();
   }
 
-  public void Restore(List<(NativeObject Object, Dictionary<FieldInfo, object> Fields)> snapshot) {
-    Objects.Clear();
-    foreach (var entry in snapshot) {
-      entry.Object.Restore(entry.Fields);
-      Objects.Add(entry.Object);
+  /// <summary>
+  /// Takes the manager from the state of one snapshot to that of another, in place, changing only
+  /// what differs between them: objects only in from leave the manager, objects only in to come
+  /// back after the object before them, and fields whose values differ take to's. Anything the two
+  /// agree on stays as it is now.
+  /// </summary>
+  public void Change(List<(NativeObject Object, Dictionary<FieldInfo, object> Fields)> from, List<(NativeObject Object, Dictionary<FieldInfo, object> Fields)> to) {
+    var old = from.ToDictionary(e => e.Object, e => e.Fields);
+    foreach (var entry in from) if (!to.Exists(e => e.Object == entry.Object)) Objects.Remove(entry.Object);
+    for (int i = 0; i < to.Count; i++) {
+      NativeObject o = to[i].Object;
+      if (old.TryGetValue(o, out var fields)) {
+        o.Restore(to[i].Fields, fields);
+        continue;
+      }
+      o.Restore(to[i].Fields);
+      if (!Objects.Contains(o)) Objects.Insert(i == 0 ? 0 : Objects.IndexOf(to[i - 1].Object) + 1, o);
     }
   }
 }
@@ -200,14 +248,14 @@ internal class NativeUndoManager {
     if (context.Closed) return;
     context.Closed = true;
     open--;
-    Manager.Restore(context.Before);
+    Manager.Change(Manager.Snapshot(), context.Before);
   }
 
   public bool GoToPrevious() {
     if (Done.Count == 0) return false;
     Step step = Done[Done.Count - 1];
     Done.RemoveAt(Done.Count - 1);
-    Manager.Restore(step.Before);
+    Manager.Change(step.After, step.Before);
     Undone.Add(step);
     return true;
   }
@@ -216,7 +264,7 @@ internal class NativeUndoManager {
     if (Undone.Count == 0) return false;
     Step step = Undone[Undone.Count - 1];
     Undone.RemoveAt(Undone.Count - 1);
-    Manager.Restore(step.After);
+    Manager.Change(step.Before, step.After);
     Done.Add(step);
     return true;
   }

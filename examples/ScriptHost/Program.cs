@@ -19,8 +19,9 @@ public static class Program {
     Assembly script;
     try {
       script = Assembly.LoadFrom(Path.GetFullPath(args[0]));
-    } catch (Exception e) when (e is IOException || e is BadImageFormatException || e is ArgumentException) {
-      Console.Error.WriteLine($"cannot load script assembly {args[0]}: {e.Message.Trim()}");
+      script.GetTypes();
+    } catch (Exception e) when (e is IOException || e is BadImageFormatException || e is ArgumentException || e is ReflectionTypeLoadException) {
+      Console.Error.WriteLine($"cannot load script assembly {args[0]}: {((e as ReflectionTypeLoadException)?.LoaderExceptions[0] ?? e).Message.Trim()}");
       return 2;
     }
     var runner = ScriptRunner.Start();

@@ -7,7 +7,7 @@ namespace BrirozaEngine.Tests {
 public class EnumConversionTests {
   [Fact]
   public void ConverterWalksAndRoundTripsMembers() {
-    Assert.Equal(6ul, ContelTypeConvert.ValueCount);
+    Assert.Equal(5ul, ContelTypeConvert.ValueCount);
     for (ulong i = 0; i < ContelTypeConvert.ValueCount; i++) {
       ContelType value = ContelTypeConvert.IndexToValue(i);
       Assert.Equal((ContelType)i, value);

@@ -1,5 +1,6 @@
 using System;
 using Briroza.Engine;
+using Briroza.QAEngineUtilities;
 using Xunit;
 
 namespace BrirozaEngine.Tests {
@@ -111,6 +112,24 @@ public class ModelTests {
     Assert.Equal(1ul, canvas.ActiveSlide.Interface.SurfaceCount);
     undo.GoToNextActionContext();
     Assert.Equal(2ul, canvas.ActiveSlide.Interface.MasterSlide.Interface.SurfaceCount);
+  }
+
+  [Fact]
+  public void UndoAndRedoChangeOnlyWhatTheStepChanged() {
+    var project = Project();
+    var p = new TestProject(project);
+    CanvasInterface canvas = project.Interface.Canvas.Interface;
+    var slide = p.ActiveSlide;
+    string name = p.GetSlideName(slide);
+    p.SetSlideName(slide, "Renamed");
+    canvas.BackgroundOpacity = 0.3f;
+    canvas.PlaybackTime = new TimelineTime(7.5);
+    project.Interface.ProjectName = "Own Project";
+    canvas.AddNewSurface(canvas.ActiveSlide);
+    p.Undo();
+    Assert.Equal((name, 0.3f, new TimelineTime(7.5), "Own Project", 2ul), (p.GetSlideName(slide), canvas.BackgroundOpacity, canvas.PlaybackTime, project.Interface.ProjectName, p.SurfaceCount));
+    p.Redo();
+    Assert.Equal(("Renamed", 0.3f, new TimelineTime(7.5), "Own Project", 2ul), (p.GetSlideName(slide), canvas.BackgroundOpacity, canvas.PlaybackTime, project.Interface.ProjectName, p.SurfaceCount));
   }
 }
 

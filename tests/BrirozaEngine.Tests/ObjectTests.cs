@@ -48,6 +48,17 @@ public class ObjectTests {
   }
 
   [Fact]
+  public void EachInterfaceOfAnObjectHasItsOwnDescriptionAndHash() {
+    var project = new AnyObject(EngineSession.Start().Project, false).GetInterface<ProjectInterface>();
+    AnyObject surface = project.Interface.Canvas.Interface.ActiveSurface.Interface.MasterSurface.Object;
+    var geometry = surface.GetInterface<GeometryInterface>().Interface;
+    var transform = surface.GetInterface<HasTransformInterface>().Interface;
+    Assert.Equal(("GeometryInterface", "GeometryInterface", "HasTransformInterface"), (geometry.InterfaceDescription.Name, geometry.Name, transform.ToString()));
+    Assert.False(geometry == transform);
+    Assert.True(geometry == surface.GetInterface<GeometryInterface>().Interface);
+  }
+
+  [Fact]
   public void CreateAndCloneRejectWhatTheyCannotMake() {
     AnyObjectManager manager = Manager();
     Assert.Throws<InvalidOperationException>(() => manager.CreateObject(AnyObject.ClassObjectDescription, new AnyObjectCreateSettings()));

@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
 using Briroza.Engine;
 using Briroza.QAEngineUtilities;
 using Xunit;
@@ -43,6 +46,19 @@ public class StartTests {
     runner.Run(typeof(StartSampleScript).Assembly, "Fails");
     XAssert.Equal((0, 1), (runner.Passed, runner.Failed));
     XAssert.Equal(2, ScriptHost.Program.Main(new[] { "no-such-script.dll" }));
+    XAssert.Equal(2, ScriptHost.Program.Main(new[] { ScriptWithAMissingReference() }));
+  }
+
+  // A script whose one class derives from a class of an assembly that is not beside it.
+  private static string ScriptWithAMissingReference() {
+    var missing = new PersistedAssemblyBuilder(new AssemblyName("MissingScriptBase"), typeof(object).Assembly);
+    TypeBuilder baseClass = missing.DefineDynamicModule("MissingScriptBase").DefineType("Base", TypeAttributes.Public);
+    baseClass.CreateType();
+    var script = new PersistedAssemblyBuilder(new AssemblyName("BrokenScript"), typeof(object).Assembly);
+    script.DefineDynamicModule("BrokenScript").DefineType("Fixture", TypeAttributes.Public, baseClass).CreateType();
+    string path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "BrokenScript.dll");
+    script.Save(path);
+    return path;
   }
 
   [Fact]
