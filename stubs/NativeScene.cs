@@ -128,7 +128,7 @@ internal class NativeCanvas : NativeObject {
     int n = master.Surfaces.Count + 1;
     NativeSurface m = Manager.Add(new NativeSurface { Name = Manager.BestName("Surface " + n), Slide = master });
     float w = Artboard.width / 4f, h = Artboard.height / 4f, x = w / 2 * (1 + (n - 1) % 4), y = h / 2 * (1 + (n - 1) % 4);
-    m.Geometry.Paths.Add(new NativePathPrimitive { Closed = true, Points = { new Vector2(x, y), new Vector2(x + w, y), new Vector2(x + w, y + h), new Vector2(x, y + h) } });
+    m.Geometry.Paths.Add(NativePathPrimitive.Rectangle(x, y, w, h));
     m.Position = new MathVector2(x + w / 2, y + h / 2);
     master.Surfaces.Add(m);
     NativeSurface answer = m;
