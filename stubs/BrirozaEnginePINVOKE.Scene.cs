@@ -120,9 +120,8 @@ internal static partial class BrirozaEnginePINVOKE {
     NativeCanvas canvas = project.Canvas;
     if (path == null) { NativePending.Set(new ArgumentNullException("pathPrimitive", "No path primitive was specified")); return; }
     if (!InRange(index, canvas.ActiveSlide.Surfaces.Count, "index")) return;
-    NativeSurface surface = canvas.AddSurface(canvas.ActiveSlide), master = surface.MasterSurface;
-    master.Geometry = (NativeCompositePathPrimitive)path.Clone();
-    master.Position = Vec(path.Center());
+    NativeSurface surface = canvas.AddSurface(canvas.ActiveSlide);
+    surface.CompositePath = (NativeCompositePathPrimitive)path.Clone();
     canvas.MoveSurface(canvas.ActiveSlide.Surfaces.IndexOf(surface), (int)index);
     project.AddContent(surface, path.Paths.FirstOrDefault() ?? new NativePathPrimitive(), NativeHandles.Get<NativeExternalAssetReference>(reference));
   }
