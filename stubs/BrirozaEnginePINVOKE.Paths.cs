@@ -5,7 +5,6 @@
  */
 using System;
 using System.Linq;
-using System.Numerics;
 using System.Runtime.InteropServices;
 
 namespace Briroza.Engine {
@@ -23,9 +22,11 @@ internal class NativeCompositePathObject : NativeObject, INativeCompositePathHol
 internal static partial class BrirozaEnginePINVOKE {
   private static NativePathShape PathShape(HandleRef h) { return NativeHandles.Get<NativePathShape>(h); }
   private static float PathRadians(Angle a) { return (float)a.radians; }
-  private static IntPtr PathCenter(HandleRef h) { Vector2 c = PathShape(h).Center(); return NativeBlocks.Out(new MathVector2(c.X, c.Y)); }
-  private static IntPtr PathBounds(HandleRef h) {
-    var b = PathShape(h).Bounds();
+  private static IntPtr PathCenter(HandleRef h) { return NativeBlocks.Out(Vec(PathShape(h).Center())); }
+
+  /// <summary>The shape's bounding box, as a RectangleF block.</summary>
+  private static IntPtr PathBounds(NativePathShape shape) {
+    var b = shape.Bounds();
     return NativeBlocks.Out(new RectangleF(b.Min.X, b.Min.Y, b.Max.X - b.Min.X, b.Max.Y - b.Min.Y));
   }
 
@@ -42,7 +43,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static void PathPrimitive___flipHorizontallyAbout(HandleRef self, float x) { PathShape(self).FlipHorizontallyAbout(x); }
   public static void PathPrimitive___flipVerticallyAbout(HandleRef self, float y) { PathShape(self).FlipVerticallyAbout(y); }
   public static IntPtr PathPrimitive___center(HandleRef self) { return PathCenter(self); }
-  public static IntPtr PathPrimitive___calcBoundingBox(HandleRef self) { return PathBounds(self); }
+  public static IntPtr PathPrimitive___calcBoundingBox(HandleRef self) { return PathBounds(PathShape(self)); }
 
   public static IntPtr new_CompositePathPrimitive() { return NativeHandles.Of(new NativeCompositePathPrimitive()); }
   public static void delete_CompositePathPrimitive(HandleRef self) { NativeHandles.Forget(self); }
@@ -56,7 +57,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static void CompositePathPrimitive___flipHorizontallyAbout(HandleRef self, float x) { PathPrimitive___flipHorizontallyAbout(self, x); }
   public static void CompositePathPrimitive___flipVerticallyAbout(HandleRef self, float y) { PathPrimitive___flipVerticallyAbout(self, y); }
   public static IntPtr CompositePathPrimitive___center(HandleRef self) { return PathCenter(self); }
-  public static IntPtr CompositePathPrimitive___calcBoundingBox(HandleRef self) { return PathBounds(self); }
+  public static IntPtr CompositePathPrimitive___calcBoundingBox(HandleRef self) { return PathBounds(PathShape(self)); }
 
   private static INativeCompositePathHolder PathHolder(HandleRef h) { return NativeHandles.Get<INativeCompositePathHolder>(h); }
 

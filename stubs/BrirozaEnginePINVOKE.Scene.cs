@@ -260,10 +260,7 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr SurfaceInterface___getName(HandleRef self) { return NativeStrings.Owned(Surface(self).MasterSurface.Name); }
   public static ulong SurfaceInterface___getGeometryCount(HandleRef self) { return 1; }
   public static IntPtr SurfaceInterface_GetGeometry(HandleRef self, ulong index) { return index == 0 ? Pair(Surface(self).MasterSurface) : IntPtr.Zero; }
-  public static IntPtr SurfaceInterface_CalculateGeometryBoundingBox(HandleRef self) {
-    var b = Surface(self).MasterSurface.Geometry.Bounds();
-    return NativeBlocks.Out(new RectangleF(b.Min.X, b.Min.Y, b.Max.X - b.Min.X, b.Max.Y - b.Min.Y));
-  }
+  public static IntPtr SurfaceInterface_CalculateGeometryBoundingBox(HandleRef self) { return PathBounds(Surface(self).MasterSurface.Geometry); }
   public static IntPtr SurfaceInterface___getGeometryFillColor(HandleRef self) { return NativeBlocks.Out(Surface(self).FillColor); }
   public static void SurfaceInterface___setGeometryFillColor(HandleRef self, Color4f value) { Surface(self).FillColor = value; }
   public static IntPtr SurfaceInterface___getGeometryBorderColor(HandleRef self) { return NativeBlocks.Out(Surface(self).BorderColor); }
