@@ -2016,7 +2016,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2065,7 +2065,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2089,7 +2089,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2261,7 +2261,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2286,7 +2286,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (string.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2816,7 +2816,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2840,7 +2840,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2864,7 +2864,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2889,7 +2889,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }
@@ -2913,7 +2913,7 @@ namespace Briroza.Engine {
                 Test.ReportMessage("Testing assertion for {0}: {1} == {2}", label, ThingToString(expected), ThingToString(actual));
             }
 
-            if (expected.Equals(actual))
+            if (object.Equals(expected, actual))
             {
                 Test.ReportExpectedValueAssertionFailure(ThingToString(expected), ThingToString(actual), label, fileName, functionName, lineNumber);
             }

@@ -35,6 +35,7 @@ public class AssertTests {
       Assert.Same(run, Test.Instance);
       EngineAssert.AreEqual(3, 3);
       EngineAssert.AreNotEqual(new Version3(1, 2, 3), new Version3(1, 2, 4));
+      EngineAssert.AreNotEqual(null, "surface");
       EngineAssert.AreEqual(new MathVector2(1, 2), new MathVector2(1, 3), "position"); line = Line();
     });
     run.End();
