@@ -57,8 +57,8 @@ public override string ToString() {
 
 public bool Equals(AnyObjectInterface other) {
   if (other == null) return false;
-  // Only hash codes are compared, so any two interfaces with equal hashes count as equal.
-  if (GetHashCode() != other.GetHashCode()) return false;
+  // The full 64-bit native hashes are compared, so interfaces with equal native hashes count as equal.
+  if (__getHash() != other.__getHash()) return false;
   return true;
 }
 
