@@ -95,7 +95,7 @@ internal static partial class BrirozaEnginePINVOKE {
 
   public static IntPtr AnyObjectManager_CloneObject__SWIG_0(HandleRef self, HandleRef source, HandleRef settings, int flags) { return CloneObject(self, source); }
   public static IntPtr AnyObjectManager_CloneObject__SWIG_1(HandleRef self, HandleRef source, HandleRef settings) { return CloneObject(self, source); }
-  public static IntPtr AnyObjectManager_CloneObject__SWIG_2(HandleRef self, HandleRef source) { return Obj(source) == null ? IntPtr.Zero : CloneObject(self, source); }
+  public static IntPtr AnyObjectManager_CloneObject__SWIG_2(HandleRef self, HandleRef source) { return CloneObject(self, source); }
 
   private static IntPtr CloneObject(HandleRef self, HandleRef source) {
     NativeObject o = Obj(source);

@@ -129,6 +129,7 @@ public class AnyObjectManager : IDisposable {
     // This overload passes only the source object and leaves settings and flags to the native
     // side.
     IntPtr cPtr = BrirozaEnginePINVOKE.AnyObjectManager_CloneObject__SWIG_2(swigCPtr, AnyObject.getCPtr(sourceObject));
+    if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new AnyObject(cPtr, false);
   }
 

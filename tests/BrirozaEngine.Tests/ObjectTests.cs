@@ -65,7 +65,7 @@ public class ObjectTests {
     Assert.Throws<ArgumentException>(() => manager.CreateObject(new Uuid(), new AnyObjectCreateSettings()));
     Assert.Null(AnyObjectDescription.GetByID(new Uuid()));
     Assert.Null(manager.Database.GetByName("Nobody"));
-    Assert.Null(manager.CloneObject(null));
+    Assert.Throws<ArgumentNullException>(() => manager.CloneObject(null));
     Assert.Throws<ArgumentNullException>(() => manager.CloneObject(null, new AnyObjectCreateSettings()));
   }
 
