@@ -6,10 +6,10 @@
 namespace Briroza.Engine {
 public class AliasIndexing {
   public static StringBool GetIndexForAlias(string alias) {
-    StringBoolMarshalHelper smh_result = BrirozaCommonPINVOKE.AliasIndexing_GetIndexForAlias(alias);
+    StringBoolMarshalHelper marshalledResult = BrirozaCommonPINVOKE.AliasIndexing_GetIndexForAlias(alias);
     // The string and flag handed back by the marshal helper are wrapped in a new StringBool that
     // owns its native pair.
-    StringBool result = new StringBool(smh_result.str, smh_result.b);
+    StringBool result = new StringBool(marshalledResult.str, marshalledResult.b);
     if (BrirozaCommonPINVOKE.SWIGPendingException.Pending) throw BrirozaCommonPINVOKE.SWIGPendingException.Retrieve();
     return result;
   }

@@ -82,8 +82,8 @@ public class AnyObject : IDisposable {
   public AnyObjectInterfaceReference<T> GetInterface<T>() where T : AnyObjectInterface {
     // Each interface class answers its description through its static
     // __classGetInterfaceDescription; AnyObjectInterface itself has none and every object has it.
-    MethodInfo classDescription = typeof(T).GetMethod("__classGetInterfaceDescription", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
-    AnyObjectInterfaceDescription description = (classDescription == null) ? null : (AnyObjectInterfaceDescription)classDescription.Invoke(null, null);
+    MethodInfo descriptionGetter = typeof(T).GetMethod("__classGetInterfaceDescription", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
+    AnyObjectInterfaceDescription description = (descriptionGetter == null) ? null : (AnyObjectInterfaceDescription)descriptionGetter.Invoke(null, null);
     IntPtr cPtr = BrirozaEnginePINVOKE.AnyObject_GetInterface(swigCPtr, AnyObjectInterfaceDescription.getCPtr(description));
     return (cPtr == IntPtr.Zero) ? null : new AnyObjectInterfaceReference<T>(this, (T)Activator.CreateInstance(typeof(T), cPtr, false));
   }

@@ -34,16 +34,16 @@ public static class AnyObjectCreateReasonConvert {
   }
 
   public static string ToDisplayString(AnyObjectCreateReason value) {
-    IntPtr ret;
-    String retUtf8 = null;
-    ret = BrirozaEnginePINVOKE.AnyObjectCreateReasonConvert_ToDisplayString((int)value);
-    if (ret != IntPtr.Zero) {
-      retUtf8 = StringUtilities.NativeUtf8ToManaged(ret);
+    IntPtr ptr;
+    String ret = null;
+    ptr = BrirozaEnginePINVOKE.AnyObjectCreateReasonConvert_ToDisplayString((int)value);
+    if (ptr != IntPtr.Zero) {
+      ret = StringUtilities.NativeUtf8ToManaged(ptr);
       // Unlike in ToString, the display text is freed right after being copied, so the native
       // buffer must not be read after this line.
-      StringUtilities.FreeNativeUtf8String(ret.ToInt64());
+      StringUtilities.FreeNativeUtf8String(ptr.ToInt64());
     }
-    return retUtf8;
+    return ret;
   }
 
   public static AnyObjectCreateReason ToValue(string s) {

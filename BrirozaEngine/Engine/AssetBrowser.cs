@@ -59,12 +59,12 @@ public class AssetBrowser : IDisposable {
   public System.Collections.Generic.List<ExternalAssetReference> QueryAllBuiltInAssetsAsList(AssetBrowserQueryAssetTypeFlag assetTypes = AssetBrowserQueryAssetTypeFlag.Effect) {
     AssetBrowserQueryResult result = QueryAllBuiltInAssets(assetTypes);
     System.Collections.Generic.List<ExternalAssetReference> managedResultList = new System.Collections.Generic.List<ExternalAssetReference>();
-    // ResultCount is read once into i. With zero results the loop does not run and the list comes
+    // ResultCount is read once into count. With zero results the loop does not run and the list comes
     // back empty. With 3 results, indices 0, 1 and 2 are copied in that order, which keeps the
     // alphabetical sort.
-    for (ulong i = result.ResultCount, do_i = 0; do_i < i; ++do_i) {
+    for (ulong count = result.ResultCount, i = 0; i < count; ++i) {
       // GetResult wraps each entry with ownership false.
-      managedResultList.Add(result.GetResult(do_i));
+      managedResultList.Add(result.GetResult(i));
     }
     return managedResultList;
   }

@@ -85,21 +85,21 @@ public partial class CompositePathPrimitive : IDisposable {
 
 
   public unsafe MathVector2 __center() {
-    IntPtr pArray = BrirozaEnginePINVOKE.CompositePathPrimitive___center(swigCPtr);
+    IntPtr cPtr = BrirozaEnginePINVOKE.CompositePathPrimitive___center(swigCPtr);
     MathVector2 result;
     // A null result gives a default (zero) vector instead of failing.
-    if(pArray == IntPtr.Zero)
+    if(cPtr == IntPtr.Zero)
     {
         result = new MathVector2();
     }
     else
     {
-        MathVector2 *arrayPtr = (MathVector2*)pArray;
+        MathVector2 *resultPtr = (MathVector2*)cPtr;
         // The native result is copied bit for bit, which relies on MathVector2 having the same
         // layout as the native type; the native copy is then deleted, so only result is used
         // afterwards.
-        result = *arrayPtr;
-        MathVector2.MathVector2deleteInstance(pArray.ToInt64());
+        result = *resultPtr;
+        MathVector2.MathVector2deleteInstance(cPtr.ToInt64());
     }
 
     return result;
@@ -107,19 +107,19 @@ public partial class CompositePathPrimitive : IDisposable {
 
 
   public unsafe RectangleF __calcBoundingBox() {
-    IntPtr pArray = BrirozaEnginePINVOKE.CompositePathPrimitive___calcBoundingBox(swigCPtr);
+    IntPtr cPtr = BrirozaEnginePINVOKE.CompositePathPrimitive___calcBoundingBox(swigCPtr);
     RectangleF result;
-    if(pArray == IntPtr.Zero)
+    if(cPtr == IntPtr.Zero)
     {
         result = new RectangleF();
     }
     else
     {
-        RectangleF *arrayPtr = (RectangleF*)pArray;
-        result = *arrayPtr;
+        RectangleF *resultPtr = (RectangleF*)cPtr;
+        result = *resultPtr;
         // The rectangle is copied by value first, so freeing the native instance here does not
         // affect result.
-        RectangleF.RectangleFdeleteInstance(pArray.ToInt64());
+        RectangleF.RectangleFdeleteInstance(cPtr.ToInt64());
     }
 
     return result;

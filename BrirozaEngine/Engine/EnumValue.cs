@@ -119,10 +119,10 @@ public class EnumValue : IDisposable, IEquatable<EnumValue> {
     {
       return false;
     }
-    EnumValue dynObject = otherObject as EnumValue;
-    if(dynObject != null)
+    EnumValue other = otherObject as EnumValue;
+    if(other != null)
     {
-      return Equals(dynObject);
+      return Equals(other);
     }
     return false;
   }
@@ -151,10 +151,10 @@ public class EnumValue : IDisposable, IEquatable<EnumValue> {
 
   /// <summary>
   /// Only the number is copied, into a new owning EnumValueIntegerArg, so the description is
-  /// dropped. A null vd throws NullReferenceException because vd.value is read.
+  /// dropped. A null enumValue throws NullReferenceException because enumValue.value is read.
   /// </summary>
-  public static implicit operator EnumValueIntegerArg(EnumValue vd) { return new EnumValueIntegerArg(vd.value); }
-  public static implicit operator long(EnumValue vd) { return vd.value; }
+  public static implicit operator EnumValueIntegerArg(EnumValue enumValue) { return new EnumValueIntegerArg(enumValue.value); }
+  public static implicit operator long(EnumValue enumValue) { return enumValue.value; }
 }
 
 } 

@@ -84,10 +84,10 @@ public class EnumValueIntegerArg : IDisposable, IEquatable<EnumValueIntegerArg> 
     {
       return false;
     }
-    EnumValueIntegerArg dynObject = otherObject as EnumValueIntegerArg;
-    if(dynObject != null)
+    EnumValueIntegerArg other = otherObject as EnumValueIntegerArg;
+    if(other != null)
     {
-      return Equals(dynObject);
+      return Equals(other);
     }
     return false;
   }

@@ -6,8 +6,8 @@
 namespace Briroza.Engine {
 public class EventEnumerationIndexing {
   public static StringBool GetIndexForEnumerant(string enumName, string enumerant) {
-    StringBoolMarshalHelper smh_result = BrirozaCommonPINVOKE.EventEnumerationIndexing_GetIndexForEnumerant(enumName, enumerant);
-    StringBool result = new StringBool(smh_result.str, smh_result.b);
+    StringBoolMarshalHelper marshalledResult = BrirozaCommonPINVOKE.EventEnumerationIndexing_GetIndexForEnumerant(enumName, enumerant);
+    StringBool result = new StringBool(marshalledResult.str, marshalledResult.b);
     if (BrirozaCommonPINVOKE.SWIGPendingException.Pending) throw BrirozaCommonPINVOKE.SWIGPendingException.Retrieve();
     return result;
   }
@@ -17,8 +17,8 @@ public class EventEnumerationIndexing {
   /// as the forward lookup does.
   /// </summary>
   public static StringBool GetEnumerantForIndex(uint index, string enumName) {
-    StringBoolMarshalHelper smh_result = BrirozaCommonPINVOKE.EventEnumerationIndexing_GetEnumerantForIndex(index, enumName);
-    StringBool result = new StringBool(smh_result.str, smh_result.b);
+    StringBoolMarshalHelper marshalledResult = BrirozaCommonPINVOKE.EventEnumerationIndexing_GetEnumerantForIndex(index, enumName);
+    StringBool result = new StringBool(marshalledResult.str, marshalledResult.b);
     if (BrirozaCommonPINVOKE.SWIGPendingException.Pending) throw BrirozaCommonPINVOKE.SWIGPendingException.Retrieve();
     return result;
   }

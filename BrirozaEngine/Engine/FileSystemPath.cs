@@ -112,12 +112,12 @@ public class FileSystemPath : IDisposable, IEquatable<FileSystemPath> {
     {
       return false;
     }
-    FileSystemPath dynObject = otherObject as FileSystemPath;
-    if(dynObject == null)
+    FileSystemPath other = otherObject as FileSystemPath;
+    if(other == null)
     {
       return false;
     }
-    return Equals(dynObject);
+    return Equals(other);
   }
 
   public override int GetHashCode() {

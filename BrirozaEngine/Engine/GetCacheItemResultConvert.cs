@@ -33,23 +33,23 @@ public static class GetCacheItemResultConvert {
 
   public static string ToString(GetCacheItemResult value) {
     // The enum is passed as its underlying int, and a zero pointer leaves the result null.
-    System.IntPtr cPtr0 = BrirozaCommonPINVOKE.GetCacheItemResultConvert_ToString((int)value);
+    System.IntPtr cPtr = BrirozaCommonPINVOKE.GetCacheItemResultConvert_ToString((int)value);
     string returnValue = null;
-    if (cPtr0 != System.IntPtr.Zero) {
+    if (cPtr != System.IntPtr.Zero) {
         // The text is copied but this pointer is not freed here, unlike in ToDisplayString.
-        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr0);
+        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr);
     }
     return returnValue;
   }
 
   public static string ToDisplayString(GetCacheItemResult value) {
-    System.IntPtr cPtr1 = BrirozaCommonPINVOKE.GetCacheItemResultConvert_ToDisplayString((int)value);
+    System.IntPtr cPtr = BrirozaCommonPINVOKE.GetCacheItemResultConvert_ToDisplayString((int)value);
     string returnValue = null;
-    if (cPtr1 != System.IntPtr.Zero) {
-        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr1);
+    if (cPtr != System.IntPtr.Zero) {
+        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr);
 // The free comes only after the copy, so the managed string never reads released memory. The null
 // check above keeps a zero pointer away from the free call.
-StringUtilities.FreeNativeUtf8String(cPtr1.ToInt64());
+StringUtilities.FreeNativeUtf8String(cPtr.ToInt64());
     }
     return returnValue;
   }
@@ -60,13 +60,13 @@ StringUtilities.FreeNativeUtf8String(cPtr1.ToInt64());
 
       // The trailing zero byte marks the end for native code. The fixed block pins the array so
       // its address stays valid for the whole call.
-      byte[] utf8Bytes2 = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
-      fixed(byte* utf8Data2 = utf8Bytes2)
+      byte[] utf8Bytes = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
+      fixed(byte* utf8Data = utf8Bytes)
       {
         
       try
       {
-GetCacheItemResult retVal = (GetCacheItemResult)BrirozaCommonPINVOKE.GetCacheItemResultConvert_ToValue(new HandleRef(utf8Bytes2, (System.IntPtr)utf8Data2));
+GetCacheItemResult retVal = (GetCacheItemResult)BrirozaCommonPINVOKE.GetCacheItemResultConvert_ToValue(new HandleRef(utf8Bytes, (System.IntPtr)utf8Data));
 // Native failures are stored as a pending exception instead of crossing the boundary. This check
 // rethrows it before retVal is returned.
 if (BrirozaCommonPINVOKE.SWIGPendingException.Pending) throw BrirozaCommonPINVOKE.SWIGPendingException.Retrieve();

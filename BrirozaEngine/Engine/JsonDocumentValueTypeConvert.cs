@@ -33,23 +33,23 @@ public static class JsonDocumentValueTypeConvert {
 
   public static string ToString(JsonDocumentValueType value) {
     // The enum crosses as its underlying int, and a zero pointer means the result stays null.
-    System.IntPtr cPtr0 = BrirozaCommonPINVOKE.JsonDocumentValueTypeConvert_ToString((int)value);
+    System.IntPtr cPtr = BrirozaCommonPINVOKE.JsonDocumentValueTypeConvert_ToString((int)value);
     string returnValue = null;
-    if (cPtr0 != System.IntPtr.Zero) {
+    if (cPtr != System.IntPtr.Zero) {
         // The UTF-8 text is copied, and this pointer is not freed here, unlike in ToDisplayString.
-        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr0);
+        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr);
     }
     return returnValue;
   }
 
   public static string ToDisplayString(JsonDocumentValueType value) {
-    System.IntPtr cPtr1 = BrirozaCommonPINVOKE.JsonDocumentValueTypeConvert_ToDisplayString((int)value);
+    System.IntPtr cPtr = BrirozaCommonPINVOKE.JsonDocumentValueTypeConvert_ToDisplayString((int)value);
     string returnValue = null;
-    if (cPtr1 != System.IntPtr.Zero) {
-        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr1);
+    if (cPtr != System.IntPtr.Zero) {
+        returnValue = StringUtilities.NativeUtf8ToManaged(cPtr);
 // The buffer is freed only after copying, so no released memory is read. The null check keeps a
 // zero pointer from being freed.
-StringUtilities.FreeNativeUtf8String(cPtr1.ToInt64());
+StringUtilities.FreeNativeUtf8String(cPtr.ToInt64());
     }
     return returnValue;
   }
@@ -60,13 +60,13 @@ StringUtilities.FreeNativeUtf8String(cPtr1.ToInt64());
 
       // The zero terminator tells native code where the name ends. Pinning with fixed keeps the
       // array from moving while native code holds its address.
-      byte[] utf8Bytes2 = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
-      fixed(byte* utf8Data2 = utf8Bytes2)
+      byte[] utf8Bytes = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
+      fixed(byte* utf8Data = utf8Bytes)
       {
         
       try
       {
-JsonDocumentValueType retVal = (JsonDocumentValueType)BrirozaCommonPINVOKE.JsonDocumentValueTypeConvert_ToValue(new HandleRef(utf8Bytes2, (System.IntPtr)utf8Data2));
+JsonDocumentValueType retVal = (JsonDocumentValueType)BrirozaCommonPINVOKE.JsonDocumentValueTypeConvert_ToValue(new HandleRef(utf8Bytes, (System.IntPtr)utf8Data));
 // A native error is recorded as pending rather than thrown across the boundary. It is rethrown
 // here before retVal is returned.
 if (BrirozaCommonPINVOKE.SWIGPendingException.Pending) throw BrirozaCommonPINVOKE.SWIGPendingException.Retrieve();

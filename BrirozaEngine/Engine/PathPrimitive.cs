@@ -89,30 +89,30 @@ public partial class PathPrimitive : IDisposable {
 
   public unsafe MathVector2 __center() {
     IntPtr ret = BrirozaEnginePINVOKE.PathPrimitive___center(swigCPtr);
-    MathVector2 gc_ret;
+    MathVector2 result;
     if (ret == IntPtr.Zero) {
-      gc_ret = default(MathVector2);
+      result = default(MathVector2);
     } else {
       // The struct is copied out of native memory by value before that memory is freed on the next
       // line. A null result gives default(MathVector2), with all fields zero.
-      gc_ret = *(MathVector2*)ret.ToPointer();
+      result = *(MathVector2*)ret.ToPointer();
       MathVector2.MathVector2deleteInstance(ret.ToInt64());
     }
-    return gc_ret;
+    return result;
   }
 
   public unsafe RectangleF __calcBoundingBox() {
     IntPtr ret = BrirozaEnginePINVOKE.PathPrimitive___calcBoundingBox(swigCPtr);
-    RectangleF gc_ret;
+    RectangleF result;
     if (ret == IntPtr.Zero) {
-      gc_ret = default(RectangleF);
+      result = default(RectangleF);
     } else {
       // Same copy-then-free order as __center. Reading after the delete would read released
       // memory.
-      gc_ret = *(RectangleF*)ret.ToPointer();
+      result = *(RectangleF*)ret.ToPointer();
       RectangleF.RectangleFdeleteInstance(ret.ToInt64());
     }
-    return gc_ret;
+    return result;
   }
 
   public static PathPrimitive __makeLine(MathVector2 p1, MathVector2 p2) {

@@ -48,13 +48,13 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
   }
   public
   static PixelToolAction ToValue(string s) {
-          byte[] encodedString0 = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
+          byte[] encodedString = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
     unsafe {
       // Pinning stops the garbage collector from moving the byte array while native code reads it
       // through the raw pointer. The HandleRef keeps the array reachable until the call returns.
-      fixed ( byte* encodedPtr0 = encodedString0 ) {
+      fixed ( byte* encodedPtr = encodedString ) {
       try {
-      PixelToolAction ret = (PixelToolAction)BrirozaEnginePINVOKE.PixelToolActionConvert_ToValue(new HandleRef(encodedString0, (IntPtr)encodedPtr0));
+      PixelToolAction ret = (PixelToolAction)BrirozaEnginePINVOKE.PixelToolActionConvert_ToValue(new HandleRef(encodedString, (IntPtr)encodedPtr));
       // Native errors are recorded as pending instead of crossing the boundary, so one is rethrown
       // here as a managed exception before any value is returned.
       if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();

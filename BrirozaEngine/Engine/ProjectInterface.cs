@@ -76,13 +76,13 @@ throw new System.MethodAccessException("C++ destructor does not have public acce
     AnyObjectInterfaceReference<CanvasInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *tPtr = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
         // A pair with either pointer zero yields null, so callers must handle a null canvas even
         // when the native call returned a pair.
-        if ((*tPtr).objectPointer != IntPtr.Zero && (*tPtr).interfacePointer != IntPtr.Zero) {
+        if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
           // Both halves are wrapped without ownership, so the canvas object stays owned by native
           // code.
-          ret = new AnyObjectInterfaceReference<CanvasInterface>(new AnyObject((*tPtr).objectPointer, false), new CanvasInterface((*tPtr).interfacePointer, false));
+          ret = new AnyObjectInterfaceReference<CanvasInterface>(new AnyObject((*pointers).objectPointer, false), new CanvasInterface((*pointers).interfacePointer, false));
         }
         // The pair is deleted whether or not it was wrapped. Only the pair is freed, not the
         // objects it points to.
@@ -105,13 +105,13 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
   }
 
   public virtual void __setDeviceID(string value) {
-          byte[] encodedString0 = StringUtilities.ToUtf8BytesWithZeroTerminator(value);
+          byte[] encodedString = StringUtilities.ToUtf8BytesWithZeroTerminator(value);
     unsafe {
       // The UTF-8 bytes stay pinned only for the call, so native code has to copy the value if it
       // keeps it.
-      fixed ( byte* encodedPtr0 = encodedString0 ) {
+      fixed ( byte* encodedPtr = encodedString ) {
       try {
-      BrirozaEnginePINVOKE.ProjectInterface___setDeviceID(swigCPtr, new HandleRef(encodedString0, (IntPtr)encodedPtr0));
+      BrirozaEnginePINVOKE.ProjectInterface___setDeviceID(swigCPtr, new HandleRef(encodedString, (IntPtr)encodedPtr));
       // A native failure while setting the ID is rethrown here as a managed exception.
       if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
       } finally {
@@ -164,12 +164,12 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
   }
 
   public virtual void __setProjectName(string name) {
-          byte[] encodedString0 = StringUtilities.ToUtf8BytesWithZeroTerminator(name);
+          byte[] encodedString = StringUtilities.ToUtf8BytesWithZeroTerminator(name);
     unsafe {
-      fixed ( byte* encodedPtr0 = encodedString0 ) {
+      fixed ( byte* encodedPtr = encodedString ) {
       try {
       // The name is pinned as zero-terminated UTF-8 for the call, and errors are rethrown below.
-      BrirozaEnginePINVOKE.ProjectInterface___setProjectName(swigCPtr, new HandleRef(encodedString0, (IntPtr)encodedPtr0));
+      BrirozaEnginePINVOKE.ProjectInterface___setProjectName(swigCPtr, new HandleRef(encodedString, (IntPtr)encodedPtr));
       if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
       } finally {
       }
@@ -189,11 +189,11 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
     AnyObjectInterfaceReference<AssetInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *tPtr = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
-        if ((*tPtr).objectPointer != IntPtr.Zero && (*tPtr).interfacePointer != IntPtr.Zero) {
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
           // The asset and its interface are both borrowed, and each call creates new wrapper
           // objects.
-          ret = new AnyObjectInterfaceReference<AssetInterface>(new AnyObject((*tPtr).objectPointer, false), new AssetInterface((*tPtr).interfacePointer, false));
+          ret = new AnyObjectInterfaceReference<AssetInterface>(new AnyObject((*pointers).objectPointer, false), new AssetInterface((*pointers).interfacePointer, false));
         }
         // The temporary pointer pair is always freed once it has been read.
         AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(((global::System.IntPtr)cPtr).ToInt64());
@@ -214,9 +214,9 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
     AnyObjectInterfaceReference<ScanSessionInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *tPtr = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
-        if ((*tPtr).objectPointer != IntPtr.Zero && (*tPtr).interfacePointer != IntPtr.Zero) {
-          ret = new AnyObjectInterfaceReference<ScanSessionInterface>(new AnyObject((*tPtr).objectPointer, false), new ScanSessionInterface((*tPtr).interfacePointer, false));
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
+          ret = new AnyObjectInterfaceReference<ScanSessionInterface>(new AnyObject((*pointers).objectPointer, false), new ScanSessionInterface((*pointers).interfacePointer, false));
         }
         AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(((global::System.IntPtr)cPtr).ToInt64());
       }
@@ -230,9 +230,9 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
     AnyObjectInterfaceReference<ScanSessionInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *tPtr = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
-        if ((*tPtr).objectPointer != IntPtr.Zero && (*tPtr).interfacePointer != IntPtr.Zero) {
-          ret = new AnyObjectInterfaceReference<ScanSessionInterface>(new AnyObject((*tPtr).objectPointer, false), new ScanSessionInterface((*tPtr).interfacePointer, false));
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
+          ret = new AnyObjectInterfaceReference<ScanSessionInterface>(new AnyObject((*pointers).objectPointer, false), new ScanSessionInterface((*pointers).interfacePointer, false));
         }
         // Deleting the pair releases only the temporary holder, not the scan session.
         AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(((global::System.IntPtr)cPtr).ToInt64());

@@ -58,12 +58,12 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
   }
   public
   static ProjectObjectRemoveFlag ToValue(string s) {
-          byte[] encodedString0 = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
+          byte[] encodedString = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
     unsafe {
       // The UTF-8 copy of s stays pinned while native code parses it.
-      fixed ( byte* encodedPtr0 = encodedString0 ) {
+      fixed ( byte* encodedPtr = encodedString ) {
       try {
-      ProjectObjectRemoveFlag ret = (ProjectObjectRemoveFlag)BrirozaEnginePINVOKE.ProjectObjectRemoveFlagConvert_ToValue(new HandleRef(encodedString0, (IntPtr)encodedPtr0));
+      ProjectObjectRemoveFlag ret = (ProjectObjectRemoveFlag)BrirozaEnginePINVOKE.ProjectObjectRemoveFlagConvert_ToValue(new HandleRef(encodedString, (IntPtr)encodedPtr));
       // A parse error recorded by native code is rethrown here instead of a value being returned.
       if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
       return ret;

@@ -49,12 +49,12 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
   }
   public
   static ProjectPath ToValue(string s) {
-          byte[] encodedString0 = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
+          byte[] encodedString = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
     unsafe {
       // Pinning keeps the UTF-8 buffer in place while native code reads it.
-      fixed ( byte* encodedPtr0 = encodedString0 ) {
+      fixed ( byte* encodedPtr = encodedString ) {
       try {
-      ProjectPath ret = (ProjectPath)BrirozaEnginePINVOKE.ProjectPathConvert_ToValue(new HandleRef(encodedString0, (IntPtr)encodedPtr0));
+      ProjectPath ret = (ProjectPath)BrirozaEnginePINVOKE.ProjectPathConvert_ToValue(new HandleRef(encodedString, (IntPtr)encodedPtr));
       // Any error recorded by native code during parsing is rethrown before a value is returned.
       if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
       return ret;

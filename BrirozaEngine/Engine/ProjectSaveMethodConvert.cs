@@ -49,12 +49,12 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
   }
   public
   static ProjectSaveMethod ToValue(string s) {
-          byte[] encodedString0 = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
+          byte[] encodedString = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
     unsafe {
       // The pinned UTF-8 bytes are valid only while this block runs.
-      fixed ( byte* encodedPtr0 = encodedString0 ) {
+      fixed ( byte* encodedPtr = encodedString ) {
       try {
-      ProjectSaveMethod ret = (ProjectSaveMethod)BrirozaEnginePINVOKE.ProjectSaveMethodConvert_ToValue(new HandleRef(encodedString0, (IntPtr)encodedPtr0));
+      ProjectSaveMethod ret = (ProjectSaveMethod)BrirozaEnginePINVOKE.ProjectSaveMethodConvert_ToValue(new HandleRef(encodedString, (IntPtr)encodedPtr));
       // Native parse errors arrive as a pending exception and are rethrown here.
       if (BrirozaEnginePINVOKE.SWIGPendingException.Pending) throw BrirozaEnginePINVOKE.SWIGPendingException.Retrieve();
       return ret;

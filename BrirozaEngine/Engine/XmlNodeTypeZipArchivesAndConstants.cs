@@ -29,28 +29,28 @@ public static class XmlNodeTypeConvert {
   }
 
   public static string ToString(XmlNodeType value) {
-    IntPtr tmp30 = BrirozaCommonPINVOKE.XmlNodeTypeConvert_ToString((int)value);
+    IntPtr ptr = BrirozaCommonPINVOKE.XmlNodeTypeConvert_ToString((int)value);
     // A null native pointer gives a null result. The native buffer is copied and not freed here,
     // unlike in ToDisplayString.
-    string ret = null; if (tmp30 != IntPtr.Zero) { ret = StringUtilities.NativeUtf8ToManaged(tmp30); }
+    string ret = null; if (ptr != IntPtr.Zero) { ret = StringUtilities.NativeUtf8ToManaged(ptr); }
     return ret;
   }
 
   public static string ToDisplayString(XmlNodeType value) {
-    IntPtr tmp31 = BrirozaCommonPINVOKE.XmlNodeTypeConvert_ToDisplayString((int)value);
+    IntPtr ptr = BrirozaCommonPINVOKE.XmlNodeTypeConvert_ToDisplayString((int)value);
     // The caller owns this native string, so it is freed right after it is copied into a managed
     // string.
-    string ret = null; if (tmp31 != IntPtr.Zero) { ret = StringUtilities.NativeUtf8ToManaged(tmp31); StringUtilities.FreeNativeUtf8String(tmp31.ToInt64()); };
+    string ret = null; if (ptr != IntPtr.Zero) { ret = StringUtilities.NativeUtf8ToManaged(ptr); StringUtilities.FreeNativeUtf8String(ptr.ToInt64()); };
     return ret;
   }
 
   public static unsafe XmlNodeType ToValue(string s) {
     // The added terminator lets native code read the bytes as a C string.
-    byte[] tmp32 = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
+    byte[] bytes = StringUtilities.ToUtf8BytesWithZeroTerminator(s);
     // Pinning keeps the array from moving while native code reads it through the raw pointer.
-    fixed(byte* tmp36 = tmp32) {
+    fixed(byte* bytesPtr = bytes) {
     try {
-        XmlNodeType ret = (XmlNodeType)BrirozaCommonPINVOKE.XmlNodeTypeConvert_ToValue(new HandleRef(tmp32, (IntPtr)tmp36));
+        XmlNodeType ret = (XmlNodeType)BrirozaCommonPINVOKE.XmlNodeTypeConvert_ToValue(new HandleRef(bytes, (IntPtr)bytesPtr));
         // A failed conversion leaves a pending exception rather than a return code, and it is
         // thrown before the result can be used.
         if (BrirozaCommonPINVOKE.SWIGPendingException.Pending) throw BrirozaCommonPINVOKE.SWIGPendingException.Retrieve();

@@ -50,16 +50,16 @@ namespace Briroza.QAEngineUtilities
 			if (project == null)
 				throw new ArgumentNullException ("project", "No project was specified");
 
-			Engine.AnyObjectInterfaceReference<Engine.CanvasInterface>	lCanvas = project.Interface.Canvas;
+			Engine.AnyObjectInterfaceReference<Engine.CanvasInterface>	projectCanvas = project.Interface.Canvas;
 
 			// A project without a canvas is refused here. This lets every other member use the
 			// canvas field without its own null check.
-			if (lCanvas == null)
+			if (projectCanvas == null)
 				throw new ArgumentException ("project", "Project does not contain a canvas");
 
 			this.project = project;
 
-			this.canvas = lCanvas;
+			this.canvas = projectCanvas;
 		}
 
 		/// <summary>
@@ -472,12 +472,12 @@ namespace Briroza.QAEngineUtilities
 			if (currentSlideCount > 1) {
 				// Holds the number of slides that will be removed, the count minus one. With 5
 				// slides it is 4, and one slide survives.
-				var numberOfSlidesNotToRemove = currentSlideCount - 1;
+				var numberOfSlidesToRemove = currentSlideCount - 1;
 
 				// Open an undoable action for the batch of changes
-				using (var actionContext = new Engine.AutoCancelUndoableActionContext (project.Object, $"Remove {numberOfSlidesNotToRemove} Slides"))
+				using (var actionContext = new Engine.AutoCancelUndoableActionContext (project.Object, $"Remove {numberOfSlidesToRemove} Slides"))
 				{
-					for (UInt64 i = 0; i < numberOfSlidesNotToRemove; i++) {
+					for (UInt64 i = 0; i < numberOfSlidesToRemove; i++) {
 						// Right origin with index 0 resolves to the last slide on each pass, so
 						// slides are removed from the end and the first slide is the one kept.
 						// Each call's own single-slide check passes, because at least two slides
@@ -1633,13 +1633,11 @@ namespace Briroza.QAEngineUtilities
 			// minus one, so with 4 surfaces the result is 0, 1 or 2, and with one surface it is 0.
 			// With zero surfaces max is -1, and Random.Next throws ArgumentOutOfRangeException.
 			var max = (int)SurfaceCount - 1;
-			// The local named random hides the field, which is why the field is reached through
-			// this.random.
-			var random = this.random.Next (0, max);
+			var randomIndex = random.Next (0, max);
 
 			var min = 0;
 
-			return (UInt64)Math.Max (min, random);
+			return (UInt64)Math.Max (min, randomIndex);
 		}
 		/// <summary>
 		/// Gets a random slide index
@@ -1650,11 +1648,11 @@ namespace Briroza.QAEngineUtilities
 			// Same arithmetic over SlideCount. With 5 slides the result is 0 to 3, and with one
 			// slide it is 0.
 			var max = (int)SlideCount - 1;
-			var random = this.random.Next (0, max);
+			var randomIndex = random.Next (0, max);
 
 			var min = 0;
 
-			return (UInt64)Math.Max (min, random);
+			return (UInt64)Math.Max (min, randomIndex);
 		}
 		/// <summary>
 		/// Gets a random contel index
@@ -1668,11 +1666,11 @@ namespace Briroza.QAEngineUtilities
 			// Goes through GetSurfaceContelCount, so master surfaces are refused. With 3 contels
 			// the result is 0 or 1. With no contels, max is -1 and Random.Next throws.
 			var max = (int)GetSurfaceContelCount(surface) - 1;
-			var random = this.random.Next (0, max);
+			var randomIndex = random.Next (0, max);
 
 			var min = 0;
 
-			return (UInt64)Math.Max (min, random);
+			return (UInt64)Math.Max (min, randomIndex);
 		}
 
 
