@@ -56,7 +56,7 @@ public class AnyObjectManager : IDisposable {
     if (unmanaged_return_value != IntPtr.Zero) {
       // The native string is decoded into a managed copy and not freed here, so the native side
       // keeps owning its memory; a zero pointer gives null.
-      managed_return_value = (string)StringUtilities.NativeUtf8ToManaged(unmanaged_return_value);
+      managed_return_value = StringUtilities.NativeUtf8ToManaged(unmanaged_return_value);
     }
     return managed_return_value;
   }

@@ -29,7 +29,7 @@ public static class AnyObjectManagerReadUpdateComponentConvert {
     string managed_return_value = null;
     if (unmanaged_return_value != IntPtr.Zero) {
       // Decoded without freeing, so the native side keeps this string; a zero pointer yields null.
-      managed_return_value = (string)StringUtilities.NativeUtf8ToManaged(unmanaged_return_value);
+      managed_return_value = StringUtilities.NativeUtf8ToManaged(unmanaged_return_value);
     }
     return managed_return_value;
   }

@@ -30,7 +30,7 @@ public static class AnyObjectManagerSerializationFormatConvert {
     IntPtr unmanaged_return_value = BrirozaEnginePINVOKE.AnyObjectManagerSerializationFormatConvert_ToString((int)value);
     string managed_return_value = null;
     if (unmanaged_return_value != IntPtr.Zero) {
-      managed_return_value = (string)StringUtilities.NativeUtf8ToManaged(unmanaged_return_value);
+      managed_return_value = StringUtilities.NativeUtf8ToManaged(unmanaged_return_value);
     }
     return managed_return_value;
   }

@@ -27,7 +27,7 @@ public static class AnyObjectSetReferenceResultConvert {
   /// </summary>
   public static string ToString(AnyObjectSetReferenceResult value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.AnyObjectSetReferenceResultConvert_ToString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
     }
@@ -36,7 +36,7 @@ public static class AnyObjectSetReferenceResultConvert {
 
   public static string ToDisplayString(AnyObjectSetReferenceResult value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.AnyObjectSetReferenceResultConvert_ToDisplayString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
       // Freeing comes after NativeUtf8ToManaged has copied the text, so the managed string never

@@ -27,7 +27,7 @@ public static class AnyObjectStatusConvert {
 
   public static string ToString(AnyObjectStatus value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.AnyObjectStatusConvert_ToString((int)value);
-    string str = (string)null;
+    string str = null;
     // ToString leaves the native buffer alone after copying; only ToDisplayString frees its
     // result.
     if (ret != System.IntPtr.Zero) {
@@ -38,7 +38,7 @@ public static class AnyObjectStatusConvert {
 
   public static string ToDisplayString(AnyObjectStatus value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.AnyObjectStatusConvert_ToDisplayString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
       StringUtilities.FreeNativeUtf8String(ret.ToInt64());

@@ -27,7 +27,7 @@ public static class AnyObjectTransientStatusConvert {
 
   public static string ToString(AnyObjectTransientStatus value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.AnyObjectTransientStatusConvert_ToString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
     }
@@ -38,7 +38,7 @@ public static class AnyObjectTransientStatusConvert {
     // The int cast sends the enum's underlying number; the returned pointer, if non-zero, is
     // released after the copy.
     System.IntPtr ret = BrirozaEnginePINVOKE.AnyObjectTransientStatusConvert_ToDisplayString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
       StringUtilities.FreeNativeUtf8String(ret.ToInt64());

@@ -25,7 +25,7 @@ public static class ApplicationBuildTypeConvert {
 
   public static string ToString(ApplicationBuildType value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationBuildTypeConvert_ToString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       // The pointer is only read, not freed, which is how ToString differs from ToDisplayString.
       str = StringUtilities.NativeUtf8ToManaged(ret);
@@ -35,7 +35,7 @@ public static class ApplicationBuildTypeConvert {
 
   public static string ToDisplayString(ApplicationBuildType value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationBuildTypeConvert_ToDisplayString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
       StringUtilities.FreeNativeUtf8String(ret.ToInt64());

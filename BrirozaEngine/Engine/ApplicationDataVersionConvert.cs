@@ -27,7 +27,7 @@ public static class ApplicationDataVersionConvert {
   public static string ToString(ApplicationDataVersion value) {
     // The enum crosses as its underlying int; a zero pointer back means null is returned.
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationDataVersionConvert_ToString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
     }
@@ -36,7 +36,7 @@ public static class ApplicationDataVersionConvert {
 
   public static string ToDisplayString(ApplicationDataVersion value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationDataVersionConvert_ToDisplayString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       // Copy first, then free the buffer; swapping the two steps would read memory already given
       // back.

@@ -34,8 +34,7 @@ public class ApplicationModelObject : AnyObject {
     get {
       // The description comes from AnyObject.__classGetObjectDescription; this class makes no
       // native call of its own for it.
-      AnyObjectDescription ret = AnyObject.__classGetObjectDescription();
-      return ret;
+      return AnyObject.__classGetObjectDescription();
     }
   }
 

@@ -29,7 +29,7 @@ public static class ApplicationReleaseChannelConvert {
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationReleaseChannelConvert_ToString((int)value);
     // Starting from null means a zero pointer from the engine comes back as null, never as an
     // empty string.
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
     }
@@ -38,7 +38,7 @@ public static class ApplicationReleaseChannelConvert {
 
   public static string ToDisplayString(ApplicationReleaseChannel value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationReleaseChannelConvert_ToDisplayString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
       StringUtilities.FreeNativeUtf8String(ret.ToInt64());

@@ -35,8 +35,7 @@ public class ApplicationSettingsObject : AnyObject {
     get {
       // Reads the description via AnyObject.__classGetObjectDescription, the same static call the
       // model object uses.
-      AnyObjectDescription ret = AnyObject.__classGetObjectDescription();
-      return ret;
+      return AnyObject.__classGetObjectDescription();
     }
   }
 

@@ -27,7 +27,7 @@ public static class ApplicationStreamVideoTypeConvert {
 
   public static string ToString(ApplicationStreamVideoType value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationStreamVideoTypeConvert_ToString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
     }
@@ -39,7 +39,7 @@ public static class ApplicationStreamVideoTypeConvert {
   /// </summary>
   public static string ToDisplayString(ApplicationStreamVideoType value) {
     System.IntPtr ret = BrirozaEnginePINVOKE.ApplicationStreamVideoTypeConvert_ToDisplayString((int)value);
-    string str = (string)null;
+    string str = null;
     if (ret != System.IntPtr.Zero) {
       str = StringUtilities.NativeUtf8ToManaged(ret);
       StringUtilities.FreeNativeUtf8String(ret.ToInt64());

@@ -87,7 +87,7 @@ public partial class ContelInterface : AnyObjectInterface {
         // The native result is a heap-allocated AnyObjectInterfaceReferencePointers struct that is
         // read in place. Its object pointer and interface pointer are both wrapped without
         // ownership.
-        AnyObjectInterfaceReferencePointers* pointerStruct = (AnyObjectInterfaceReferencePointers*)(void*) cPtr;
+        AnyObjectInterfaceReferencePointers* pointerStruct = (AnyObjectInterfaceReferencePointers*)cPtr;
         if (pointerStruct->objectPointer != IntPtr.Zero && pointerStruct->interfacePointer != IntPtr.Zero) {
           ret = new AnyObjectInterfaceReference<AssetInterface>(new AnyObject(pointerStruct->objectPointer, false), new AssetInterface(pointerStruct->interfacePointer, false));
         }
@@ -132,7 +132,7 @@ public partial class ContelInterface : AnyObjectInterface {
       ret = null;
     } else {
       unsafe {
-        AnyObjectInterfaceReferencePointers* pointerStruct = (AnyObjectInterfaceReferencePointers*)(void*) cPtr;
+        AnyObjectInterfaceReferencePointers* pointerStruct = (AnyObjectInterfaceReferencePointers*)cPtr;
         if (pointerStruct->objectPointer != IntPtr.Zero && pointerStruct->interfacePointer != IntPtr.Zero) {
           ret = new AnyObjectInterfaceReference<EffectInterface>(new AnyObject(pointerStruct->objectPointer, false), new EffectInterface(pointerStruct->interfacePointer, false));
         }
@@ -252,7 +252,7 @@ public partial class ContelInterface : AnyObjectInterface {
       ret = new Color4f();
     } else {
       unsafe {
-        Color4f* pointerStruct = (Color4f*)(void*) cPtr;
+        Color4f* pointerStruct = (Color4f*)cPtr;
         ret = *pointerStruct;
         Color4f.Color4fdeleteInstance(cPtr.ToInt64());
       }
@@ -302,7 +302,7 @@ public partial class ContelInterface : AnyObjectInterface {
       ret = new MathVector2();
     } else {
       unsafe {
-        MathVector2* pointerStruct = (MathVector2*)(void*) cPtr;
+        MathVector2* pointerStruct = (MathVector2*)cPtr;
         ret = *pointerStruct;
         MathVector2.MathVector2deleteInstance(cPtr.ToInt64());
       }
@@ -330,7 +330,7 @@ public partial class ContelInterface : AnyObjectInterface {
       ret = new Color4f();
     } else {
       unsafe {
-        Color4f* pointerStruct = (Color4f*)(void*) cPtr;
+        Color4f* pointerStruct = (Color4f*)cPtr;
         ret = *pointerStruct;
         Color4f.Color4fdeleteInstance(cPtr.ToInt64());
       }
@@ -345,7 +345,7 @@ public partial class ContelInterface : AnyObjectInterface {
       ret = new Color4f();
     } else {
       unsafe {
-        Color4f* pointerStruct = (Color4f*)(void*) cPtr;
+        Color4f* pointerStruct = (Color4f*)cPtr;
         ret = *pointerStruct;
         Color4f.Color4fdeleteInstance(cPtr.ToInt64());
       }

@@ -76,7 +76,7 @@ throw new System.MethodAccessException("C++ destructor does not have public acce
     AnyObjectInterfaceReference<CanvasInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)cPtr;
         // A pair with either pointer zero yields null, so callers must handle a null canvas even
         // when the native call returned a pair.
         if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
@@ -86,7 +86,7 @@ throw new System.MethodAccessException("C++ destructor does not have public acce
         }
         // The pair is deleted whether or not it was wrapped. Only the pair is freed, not the
         // objects it points to.
-        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(((global::System.IntPtr)cPtr).ToInt64());
+        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(cPtr.ToInt64());
       }
     }
     return ret;
@@ -189,14 +189,14 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
     AnyObjectInterfaceReference<AssetInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)cPtr;
         if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
           // The asset and its interface are both borrowed, and each call creates new wrapper
           // objects.
           ret = new AnyObjectInterfaceReference<AssetInterface>(new AnyObject((*pointers).objectPointer, false), new AssetInterface((*pointers).interfacePointer, false));
         }
         // The temporary pointer pair is always freed once it has been read.
-        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(((global::System.IntPtr)cPtr).ToInt64());
+        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(cPtr.ToInt64());
       }
     }
     return ret;
@@ -214,11 +214,11 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
     AnyObjectInterfaceReference<ScanSessionInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)cPtr;
         if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
           ret = new AnyObjectInterfaceReference<ScanSessionInterface>(new AnyObject((*pointers).objectPointer, false), new ScanSessionInterface((*pointers).interfacePointer, false));
         }
-        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(((global::System.IntPtr)cPtr).ToInt64());
+        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(cPtr.ToInt64());
       }
     }
     return ret;
@@ -230,12 +230,12 @@ StringUtilities.FreeNativeUtf8String(tempString.ToInt64());
     AnyObjectInterfaceReference<ScanSessionInterface> ret = null;
     if (cPtr != IntPtr.Zero) {
       unsafe {
-        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)(global::System.IntPtr)cPtr;
+        AnyObjectInterfaceReferencePointers *pointers = (AnyObjectInterfaceReferencePointers *)cPtr;
         if ((*pointers).objectPointer != IntPtr.Zero && (*pointers).interfacePointer != IntPtr.Zero) {
           ret = new AnyObjectInterfaceReference<ScanSessionInterface>(new AnyObject((*pointers).objectPointer, false), new ScanSessionInterface((*pointers).interfacePointer, false));
         }
         // Deleting the pair releases only the temporary holder, not the scan session.
-        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(((global::System.IntPtr)cPtr).ToInt64());
+        AnyObjectInterfaceReferencePointers.AnyObjectInterfaceReferencePointersdeleteInstance(cPtr.ToInt64());
       }
     }
     return ret;
