@@ -4,7 +4,7 @@
  * swigCPtr to a native call and wraps any returned pointer in a non-owning wrapper, so objects
  * handed out stay owned by the native side and disposing them does not free them. The properties
  * just call the matching double-underscore methods, so each read is a fresh native query. Native
- * errors recorded during most create and clone calls are rethrown as managed exceptions right
+ * errors recorded during create and clone calls are rethrown as managed exceptions right
  * after the call.
  */
 using System;
