@@ -34,6 +34,20 @@ internal static partial class BrirozaEnginePINVOKE {
   public static IntPtr AnyObject___getObjectManager(HandleRef self) { return NativeHandles.Of(Obj(self).Manager); }
   public static int AnyObject_SetName__SWIG_0(HandleRef self, HandleRef name, int flags) { return (int)Obj(self).SetName(NativeStrings.In(name), (AnyObjectSetNameFlag)flags); }
   public static IntPtr AnyObject___classGetObjectDescription() { return NativeTypes.Of<AnyObject>(); }
+  public static IntPtr ApplicationModelObject___classGetObjectDescription() { return NativeTypes.Of<ApplicationModelObject>(); }
+  public static IntPtr ApplicationSettingsObject___classGetObjectDescription() { return NativeTypes.Of<ApplicationSettingsObject>(); }
+  public static IntPtr AssetObject___classGetObjectDescription() { return NativeTypes.Of<AssetObject>(); }
+  public static IntPtr CanvasObject___classGetObjectDescription() { return NativeTypes.Of<CanvasObject>(); }
+  public static IntPtr CompositePathObject___classGetObjectDescription() { return NativeTypes.Of<CompositePathObject>(); }
+  public static IntPtr ContelObject___classGetObjectDescription() { return NativeTypes.Of<ContelObject>(); }
+  public static IntPtr ContentEffectObject___classGetObjectDescription() { return NativeTypes.Of<ContentEffectObject>(); }
+  public static IntPtr EditorSettingsObject___classGetObjectDescription() { return NativeTypes.Of<EditorSettingsObject>(); }
+  public static IntPtr EffectObject___classGetObjectDescription() { return NativeTypes.Of<EffectObject>(); }
+  public static IntPtr EffectPresetObject___classGetObjectDescription() { return NativeTypes.Of<EffectPresetObject>(); }
+  public static IntPtr KeyCombinationObject___classGetObjectDescription() { return NativeTypes.Of<KeyCombinationObject>(); }
+  public static IntPtr PathObject___classGetObjectDescription() { return NativeTypes.Of<PathObject>(); }
+  public static IntPtr ProjectObject___classGetObjectDescription() { return NativeTypes.Of<ProjectObject>(); }
+  public static IntPtr SurfaceObject___classGetObjectDescription() { return NativeTypes.Of<SurfaceObject>(); }
 
   /// <summary>The handle of that interface of the object when it has it; a zero description is AnyObjectInterface.</summary>
   public static IntPtr AnyObject_GetInterface(HandleRef self, HandleRef description) {

@@ -32,9 +32,7 @@ public class ApplicationModelObject : AnyObject {
 
   public static AnyObjectDescription ClassObjectDescription {
     get {
-      // The description comes from AnyObject.__classGetObjectDescription; this class makes no
-      // native call of its own for it.
-      return AnyObject.__classGetObjectDescription();
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.ApplicationModelObject___classGetObjectDescription(), false);
     }
   }
 

@@ -33,9 +33,7 @@ public class ApplicationSettingsObject : AnyObject {
 
   public static AnyObjectDescription ClassObjectDescription {
     get {
-      // Reads the description via AnyObject.__classGetObjectDescription, the same static call the
-      // model object uses.
-      return AnyObject.__classGetObjectDescription();
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.ApplicationSettingsObject___classGetObjectDescription(), false);
     }
   }
 

@@ -1,6 +1,6 @@
 /*
  * Wraps a native asset object as an AnyObject and keeps its own pointer beside the upcast pointer
- * held by the base. ClassObjectDescription returns the description that AnyObject reports.
+ * held by the base. ClassObjectDescription returns the asset object's own description.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -34,7 +34,7 @@ public class AssetObject : AnyObject {
 
   public static AnyObjectDescription ClassObjectDescription { 
     get {
-      return AnyObject.__classGetObjectDescription();
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.AssetObject___classGetObjectDescription(), false);
     }
   } 
 

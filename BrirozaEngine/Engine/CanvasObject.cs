@@ -29,12 +29,11 @@ public class CanvasObject : AnyObject {
   }
 
   /// <summary>
-  /// Returns AnyObject's class description, not a canvas-specific one, as that is the only call
-  /// made here.
+  /// Returns the canvas object's own class description.
   /// </summary>
   public static AnyObjectDescription ClassObjectDescription {
     get {
-      return AnyObject.__classGetObjectDescription();
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.CanvasObject___classGetObjectDescription(), false);
     }
   }
 

@@ -32,12 +32,12 @@ public class CompositePathObject : AnyObject {
   }
 
   /// <summary>
-  /// Declared new to hide the base static member; it forwards to
-  /// AnyObject.__classGetObjectDescription.
+  /// Declared new to hide the base static member; it reads the composite path object's own
+  /// native description.
   /// </summary>
   public new static AnyObjectDescription ClassObjectDescription {
     get {
-      return AnyObject.__classGetObjectDescription();
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.CompositePathObject___classGetObjectDescription(), false);
     }
   }
 

@@ -33,12 +33,11 @@ public class ContelObject : AnyObject {
   }
 
   /// <summary>
-  /// Returns whatever AnyObject.__classGetObjectDescription gives. The call is the same one the
-  /// base class uses, with no ContelObject-specific native call.
+  /// Returns the ContelObject class's own description through its native class entry.
   /// </summary>
   public static AnyObjectDescription ClassObjectDescription {
     get {
-      return AnyObject.__classGetObjectDescription();
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.ContelObject___classGetObjectDescription(), false);
     }
   }
 

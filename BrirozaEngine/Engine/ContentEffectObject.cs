@@ -33,11 +33,11 @@ public class ContentEffectObject : AnyObject {
   }
 
   /// <summary>
-  /// Returns the description from AnyObject's static accessor, the same call AnyObject itself uses.
+  /// Returns the content-effect object's own description from its native class entry.
   /// </summary>
   public static AnyObjectDescription ClassObjectDescription {
     get {
-      return AnyObject.__classGetObjectDescription();
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.ContentEffectObject___classGetObjectDescription(), false);
     }
   }
 

@@ -33,7 +33,7 @@ public class EditorSettingsObject : AnyObject {
     }
   }
 
-  public static AnyObjectDescription ClassObjectDescription { get { return AnyObject.__classGetObjectDescription(); } }
+  public static AnyObjectDescription ClassObjectDescription { get { return new AnyObjectDescription(BrirozaEnginePINVOKE.EditorSettingsObject___classGetObjectDescription(), false); } }
 }
 
 }

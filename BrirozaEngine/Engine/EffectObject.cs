@@ -34,9 +34,9 @@ public class EffectObject : AnyObject {
   }
 
   /// <summary>
-  /// Delegates to AnyObject's static getter; no effect-specific native call is made.
+  /// Reads the effect object's own description through its native class entry.
   /// </summary>
-  public static AnyObjectDescription ClassObjectDescription { get { return AnyObject.__classGetObjectDescription(); } }
+  public static AnyObjectDescription ClassObjectDescription { get { return new AnyObjectDescription(BrirozaEnginePINVOKE.EffectObject___classGetObjectDescription(), false); } }
 }
 
 }

@@ -34,7 +34,7 @@ public class EffectPresetObject : AnyObject {
     }
   }
 
-  public static AnyObjectDescription ClassObjectDescription { get { return AnyObject.__classGetObjectDescription(); } }
+  public static AnyObjectDescription ClassObjectDescription { get { return new AnyObjectDescription(BrirozaEnginePINVOKE.EffectPresetObject___classGetObjectDescription(), false); } }
 }
 
 }

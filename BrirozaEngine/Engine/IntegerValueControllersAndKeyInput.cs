@@ -215,12 +215,12 @@ public class KeyCombinationObject : AnyObject {
   }
 
   /// <summary>
-  /// Hides the inherited static property of the same name and returns whatever
-  /// __classGetObjectDescription yields.
+  /// Hides the inherited static property of the same name and returns the key combination
+  /// object's own description.
   /// </summary>
   public new static AnyObjectDescription ClassObjectDescription {
       get {
-          return __classGetObjectDescription();
+          return new AnyObjectDescription(BrirozaEnginePINVOKE.KeyCombinationObject___classGetObjectDescription(), false);
       }
   }
 

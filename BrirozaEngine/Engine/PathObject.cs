@@ -1,6 +1,6 @@
 /*
  * Wraps a native path object as an AnyObject. It keeps its own handle beside the base's upcast
- * handle and reuses the base class description.
+ * handle and reads its own class description.
  */
 namespace Briroza.Engine {
 
@@ -35,9 +35,7 @@ public class PathObject : AnyObject {
   }
 
   public static AnyObjectDescription ClassObjectDescription {
-    // The description comes from AnyObject's own static call, so PathObject reports the same class
-    // description as its base.
-    get { return AnyObject.__classGetObjectDescription(); }
+    get { return new AnyObjectDescription(BrirozaEnginePINVOKE.PathObject___classGetObjectDescription(), false); }
   }
 
 }

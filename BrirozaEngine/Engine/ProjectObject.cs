@@ -1,7 +1,7 @@
 /*
  * Wraps a native project object as an AnyObject and keeps a pointer typed for the project
  * alongside the upcast pointer held by the base class. The static property returns the class
- * object description through __classGetObjectDescription. Disposing clears the handle for borrowed
+ * object description through its own native class entry. Disposing clears the handle for borrowed
  * pointers and throws for owned ones.
  */
 namespace Briroza.Engine {
@@ -42,9 +42,8 @@ throw new System.MethodAccessException("C++ destructor does not have public acce
 
   public static AnyObjectDescription ClassObjectDescription {
     get {
-      // Resolved through the static __classGetObjectDescription called on ProjectObject on each
-      // read.
-      return ProjectObject.__classGetObjectDescription();
+      // Resolved through ProjectObject's own native class entry on each read.
+      return new AnyObjectDescription(BrirozaEnginePINVOKE.ProjectObject___classGetObjectDescription(), false);
     }
   }
 }

@@ -32,10 +32,9 @@ public class SurfaceObject : AnyObject {
   }
 
   /// <summary>
-  /// Reads through AnyObject.__classGetObjectDescription; no surface-specific native call is made
-  /// here.
+  /// Reads the surface object's own description through its native class entry.
   /// </summary>
-  public static AnyObjectDescription ClassObjectDescription { get { return AnyObject.__classGetObjectDescription(); } }
+  public static AnyObjectDescription ClassObjectDescription { get { return new AnyObjectDescription(BrirozaEnginePINVOKE.SurfaceObject___classGetObjectDescription(), false); } }
 }
 
 }

@@ -45,6 +45,8 @@ public class ObjectTests {
 
     foreach (Type t in typeof(AnyObjectInterface).Assembly.GetExportedTypes().Where(t => t.IsSubclassOf(typeof(AnyObjectInterface))))
       Assert.Equal(t.Name, ((AnyObjectInterfaceDescription)t.GetProperty("ClassInterfaceDescription").GetValue(null)).Name);
+    foreach (Type t in typeof(AnyObject).Assembly.GetExportedTypes().Where(t => t.IsSubclassOf(typeof(AnyObject))))
+      Assert.Equal(t.Name, ((AnyObjectDescription)t.GetProperty("ClassObjectDescription").GetValue(null)).Name);
   }
 
   [Fact]
